@@ -1,0 +1,9 @@
+namespace JaldeBex.DTO.Enums
+{
+    /// <summary>
+    /// No members.
+    /// </summary>
+    internal class TribalEnums
+    {
+    }
+}

@@ -1,0 +1,342 @@
+using System;
+using System.Collections.Generic;
+using MySql.Data.MySqlClient;
+using System.Data.SqlClient;
+using JaldeBex.DTO;
+
+namespace JaldeBex.Persistence
+{
+    /// <summary>
+    /// Saves and reads product listings in the asset table, opening a new MySQL connection for each
+    /// call.
+    /// </summary>
+    public class AssetRepository
+    {
+        /// <summary>
+        /// Inserts one asset row; any failure is caught and dropped, so the caller cannot tell
+        /// whether the row was saved.
+        /// </summary>
+        public static void AddAsset(AssetDto newAsset){
+
+           int id = newAsset.AssetID;
+           string officeNumb = newAsset.AccountNumber;
+           string aNumb = newAsset.AssetNumber;
+           string seed = newAsset.Seed;
+           string oType = newAsset.OfferType;
+           string oName = newAsset.OfferName;
+           string description = newAsset.Description;
+           double price = newAsset.Price;
+           string model = newAsset.ModelorBrand;
+           string size = newAsset.Size;
+           string color = newAsset.Color;
+           string weight = newAsset.Weight;
+           string warranty = newAsset.WarrantyInfo;
+           string photoName = newAsset.PhotoName;
+           int photoSize = newAsset.PhotoSize;
+           byte[] pData = newAsset.PhotoData;
+           string photoDate = newAsset.PhotoDate;
+           string fullImagePath = newAsset.FullImagePath;
+           string fullThumbPath = newAsset.FullThumbPath;
+
+
+           // The connection string is repeated in every method of these repositories, so a change
+           // to it must be made in each place.
+           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+
+           MySqlConnection conn = null;
+
+             try
+            {
+   
+                conn = new MySqlConnection(connString);
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand
+                {
+                    Connection = conn,
+
+                    CommandText = @"INSERT INTO asset(
+                                    assetId ,
+                                    accountNumber,
+                                    assetNumber,
+                                    seed,
+                                    offerType,
+                                    offerName,
+                                    description,
+                                    price,
+                                    modelOrBrand,
+                                    size,
+                                    color,
+                                    weight,
+                                    warrantyInfo,
+                                    photoName,
+                                    photoSize,
+                                    photoData,
+                                    photoDate,
+                                    fullImagePath,
+                                    fullThumbPath)VALUES(
+                                    @AssetId,
+                                    @AccountNumber,
+                                    @AssetNumber,
+                                    @Seed,
+                                    @OfferType,
+                                    @OfferName,
+                                    @Description,
+                                    @Price,
+                                    @ModelorBrand,
+                                    @Size,
+                                    @Color,
+                                    @Weight,
+                                    @WarrantyInfo,
+                                    @PhotoName,
+                                    @PhotoSize,
+                                    @PhotoData,
+                                    @PhotoDate,
+                                    @FullImagePath,
+                                    @FullThumbPath)"
+                }; ;
+
+                // Prepare runs before any parameter is added; the named parameters are resolved
+                // when ExecuteNonQuery runs.
+                cmd.Prepare();
+
+
+
+                // Each name here must match a placeholder in the VALUES list exactly, or MySQL
+                // reports a missing parameter.
+                cmd.Parameters.AddWithValue("@AssetId", id);
+                cmd.Parameters.AddWithValue("@AccountNumber", officeNumb);
+                cmd.Parameters.AddWithValue("@AssetNumber", aNumb);
+                cmd.Parameters.AddWithValue("@Seed", seed);
+                cmd.Parameters.AddWithValue("@OfferType", oType);
+                cmd.Parameters.AddWithValue("@OfferName", oName);
+                cmd.Parameters.AddWithValue("@Description", description);
+                // Price is sent as a double, so cent values can carry binary rounding, for example
+                // 0.1 + 0.2 gives 0.30000000000000004.
+                cmd.Parameters.AddWithValue("@Price", price);
+                cmd.Parameters.AddWithValue("@ModelorBrand", model);
+                cmd.Parameters.AddWithValue("@Size", size);
+                cmd.Parameters.AddWithValue("@Color", color);
+                cmd.Parameters.AddWithValue("@Weight", weight);
+                cmd.Parameters.AddWithValue("@WarrantyInfo", warranty);
+                cmd.Parameters.AddWithValue("@PhotoName", photoName);
+                cmd.Parameters.AddWithValue("@PhotoSize", photoSize);
+                // A null PhotoData makes AddWithValue record a null value and leaves the type to
+                // be inferred from that.
+                cmd.Parameters.AddWithValue("@PhotoData", pData);
+                cmd.Parameters.AddWithValue("@PhotoDate", photoDate);
+                cmd.Parameters.AddWithValue("@FullImagePath", fullImagePath);
+                cmd.Parameters.AddWithValue("@FullThumbPath", fullThumbPath);
+                
+
+
+                cmd.ExecuteNonQuery();
+
+           }
+           catch (Exception e){
+
+           // The message is stored in a local and then discarded, so a failed insert looks the
+           // same as a successful one.
+           string error = e.Message;
+
+           }
+           finally
+           {
+              // The null check covers the case where the MySqlConnection constructor throws before
+              // conn is assigned.
+              if (conn != null)
+              {
+                  conn.Close();
+              }
+           }
+
+
+        }
+
+        /// <summary>
+        /// The argument is never read: the query has no WHERE clause, so the first row the server
+        /// returns is mapped, whatever its owner.
+        /// </summary>
+        public static AssetDto GetAAsset(AssetDto myAset)
+        {
+         
+            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+
+            MySqlCommand cmd = connection.CreateCommand();
+            cmd.CommandText = "SELECT * FROM asset";
+
+            try
+            {
+                connection.Open();
+                // The reader is not closed explicitly; closing the connection in finally releases
+                // it along with the connection.
+                MySqlDataReader rdr = cmd.ExecuteReader();
+
+                while (rdr.Read())
+                {
+                    //Reconstituting results into useful variables.
+                    int id = (int)rdr["AssetId"];
+                    string officeNum = rdr["AccountNumber"].ToString();
+                    string assnum = rdr["AssetNumber"].ToString();
+                    string seed = rdr["Seed"].ToString();
+                    string otype = rdr["OfferType"].ToString();
+                    string oname = rdr["OfferName"].ToString();
+                    string des = rdr["Description"].ToString();
+                    // These direct casts throw InvalidCastException if a column is NULL or its
+                    // stored type differs, and the catch below then turns that into a null return.
+                    double price = (double)rdr["Price"];
+                    string brand = rdr["ModelorBrand"].ToString();
+                    string size = rdr["Size"].ToString();
+                    string color = rdr["Color"].ToString();
+                    string weight = rdr["Weight"].ToString();
+                    string warranty = rdr["WarrantyInfo"].ToString();
+                    string photoName = rdr["PhotoName"].ToString();
+                    int photoSize = (int)rdr["PhotoSize"];
+                    byte[] photoData = (byte[])rdr["PhotoData"];
+                    string photoDate = rdr["PhotoDate"].ToString();
+                    string fullImagePath = rdr["FullImagePath"].ToString();
+                    string fullThumbPath = rdr["FullThumbPath"].ToString();
+                    
+
+                    // PhotoDate is read above but not copied into the DTO, so callers get the DTO
+                    // default for that field.
+                    return new AssetDto
+                    {
+                        AssetID = id,
+                        AccountNumber = officeNum,
+                        AssetNumber = assnum,
+                        Seed = seed,
+                        OfferType = otype,
+                        OfferName = oname,
+                        Description = des,
+                        Price = price,
+                        ModelorBrand = brand,
+                        Size = size,
+                        Color = color,
+                        Weight = weight,
+                        WarrantyInfo = warranty,
+                        PhotoName = photoName,
+                        PhotoSize = photoSize,
+                        PhotoData = photoData,
+                        FullImagePath = fullImagePath,
+                        FullThumbPath = fullThumbPath 
+                    };
+                }
+
+            }
+            catch (Exception exception)
+            {
+                var fail = exception.Message;
+
+            }
+            finally
+            {
+
+                //Resource & memory management: closing the MySQL connection
+                if (connection != null)
+                    connection.Close();
+            }
+
+            // Reached on an empty table or after any caught error; callers must handle null.
+            return null;
+        }
+
+        /// <summary>
+        /// Same query and mapping as GetAAsset: myDetail is never read, and the first row is
+        /// returned regardless of it.
+        /// </summary>
+        public static AssetDto GetAssetDetail(AssetDto myDetail)
+        {
+
+            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+
+            MySqlCommand cmd = connection.CreateCommand();
+            cmd.CommandText = "SELECT * FROM asset";
+
+            try
+            {
+                connection.Open();
+                MySqlDataReader rdr = cmd.ExecuteReader();
+
+                while (rdr.Read())
+                {
+                    //Reconstituting results into useful variables.
+                    int id = (int)rdr["AssetId"];
+                    string officeNum = rdr["AccountNumber"].ToString();
+                    string assnum = rdr["AssetNumber"].ToString();
+                    string seed = rdr["Seed"].ToString();
+                    string otype = rdr["OfferType"].ToString();
+                    string oname = rdr["OfferName"].ToString();
+                    string des = rdr["Description"].ToString();
+                    double price = (double)rdr["Price"];
+                    string brand = rdr["ModelorBrand"].ToString();
+                    string size = rdr["Size"].ToString();
+                    string color = rdr["Color"].ToString();
+                    string weight = rdr["Weight"].ToString();
+                    string warranty = rdr["WarrantyInfo"].ToString();
+                    string photoName = rdr["PhotoName"].ToString();
+                    int photoSize = (int)rdr["PhotoSize"];
+                    byte[] photoData = (byte[])rdr["PhotoData"];
+                    string photoDate = rdr["PhotoDate"].ToString();
+                    string fullImagePath = rdr["FullImagePath"].ToString();
+                    string fullThumbPath = rdr["FullThumbPath"].ToString();
+                    
+
+                    return new AssetDto
+                    {
+                        AssetID = id,
+                        AccountNumber = officeNum,
+                        AssetNumber = assnum,
+                        Seed = seed,
+                        OfferType = otype,
+                        OfferName = oname,
+                        Description = des,
+                        Price = price,
+                        ModelorBrand = brand,
+                        Size = size,
+                        Color = color,
+                        Weight = weight,
+                        WarrantyInfo = warranty,
+                        PhotoName = photoName,
+                        PhotoSize = photoSize,
+                        PhotoData = photoData,
+                        FullImagePath = fullImagePath,
+                        FullThumbPath = fullThumbPath 
+                    };
+                }
+
+            }
+            catch (Exception exception)
+            {
+                var fail = exception.Message;
+
+            }
+            finally
+            {
+
+                //Resource & memory management: closing the MySQL connection
+                if (connection != null)
+                    connection.Close();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Stub: always returns null, not an empty list.
+        /// </summary>
+        public static List<AssetDto> GetAllAssets(string accountNumber)
+        {
+
+            return null;
+        }
+
+        /// <summary>
+        /// Stub: always returns null.
+        /// </summary>
+        public static List<AssetDto> CheckMyProducts(string accountNumber)
+        {
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,536 @@
+using System;
+using System.Collections.Generic;
+using MySql.Data.MySqlClient;
+using System.Data.SqlClient;
+using JaldeBex.DTO;
+
+namespace JaldeBex.Persistence
+{
+    /// <summary>
+    /// Saves and reads business page settings, search-engine texts and page details in three
+    /// tables.
+    /// </summary>
+    public class BitePageRepository
+    {
+        /// <summary>
+        /// Inserts one bitPageSet row; exceptions are swallowed, so a duplicate key or a bad value
+        /// fails silently.
+        /// </summary>
+        public static void AddSet(BitePageSetDto newSet) {
+
+           string setId = newSet.BitePageSetID;
+           string accNumb = newSet.AccountNumber;
+           string bitStatus = newSet.BitePageStatus;
+           string rating = newSet.Rating;
+           string netStatus = newSet.NetworkStatus;
+           string busType = newSet.BusinessType;
+           string address = newSet.Address;
+           string location = newSet.Location;
+           string zip = newSet.Zip;
+           string phone = newSet.Phone;
+           string mapAddress = newSet.MapAddress;
+           string pgType = newSet.PageType;
+           string bitPgUrl = newSet.BitPageUrl;
+           string state = newSet.State;
+           string placement = newSet.Placement;
+           string controller = newSet.Controller;
+           string action = newSet.Action;
+           
+         
+           // The same connection string is hard-coded in every method; keep them in sync.
+           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+
+           MySqlConnection conn = null;
+           try
+              {
+
+                conn = new MySqlConnection(connString);
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand
+                {
+                    Connection = conn,
+
+                    CommandText = @"INSERT INTO bitPageSet(
+                                    bitePageSetId,
+                                    accountNumber,
+                                    bitePageStatus,
+                                    rating,
+                                    networkStatus,
+                                    businessType,
+                                    address,
+                                    location,
+                                    zip,
+                                    phone,
+                                    mapAddress,
+                                    pageType,
+                                    bitPageUrl,
+                                    state,
+                                    placement,
+                                    controller,
+                                    action)VALUES(
+                                    @BitePageSetId,
+                                    @AccountNumber,
+                                    @BitePageStatus,
+                                    @Rating,
+                                    @NetworkStatus,
+                                    @BusinessType,
+                                    @Address,
+                                    @Location,
+                                    @Zip,
+                                    @Phone,
+                                    @MapAddress,
+                                    @PageType,
+                                    @BitPageUrl,
+                                    @State,
+                                    @Placement,
+                                    @Controller,
+                                    @Action)"
+                };
+
+                // Prepare is called before the parameters are added; they are bound when the
+                // command executes.
+                cmd.Prepare();
+
+
+
+                cmd.Parameters.AddWithValue("@BitePageSetId", setId);
+                cmd.Parameters.AddWithValue("@AccountNumber", accNumb);
+                cmd.Parameters.AddWithValue("@BitePageStatus", bitStatus);
+                cmd.Parameters.AddWithValue("@Rating", rating);
+                cmd.Parameters.AddWithValue("@NetworkStatus", netStatus);
+                cmd.Parameters.AddWithValue("@BusinessType", busType);
+                cmd.Parameters.AddWithValue("@Address", address);
+                cmd.Parameters.AddWithValue("@Location", location);
+                cmd.Parameters.AddWithValue("@Zip", zip);
+                cmd.Parameters.AddWithValue("@Phone", phone);
+                cmd.Parameters.AddWithValue("@MapAddress", mapAddress);
+                cmd.Parameters.AddWithValue("@PageType", pgType);
+                cmd.Parameters.AddWithValue("@BitPageUrl", bitPgUrl);
+                cmd.Parameters.AddWithValue("@State", state);
+                cmd.Parameters.AddWithValue("@Placement", placement);
+                cmd.Parameters.AddWithValue("@Controller", controller);
+                cmd.Parameters.AddWithValue("@Action", action); 
+ 
+                
+                cmd.ExecuteNonQuery();
+
+             }
+             catch (Exception e){
+
+                // The message goes nowhere, so callers cannot see insert failures.
+                string error = e.Message;
+
+             }
+             finally{
+
+               // conn stays null if the constructor throws, and this check prevents a
+               // NullReferenceException in finally.
+               if (conn != null){
+                  conn.Close();
+               }
+                
+             }
+
+        }
+
+
+        /// <summary>
+        /// mySet is ignored: with no filter, the first row of bitPageSet is returned, or null if
+        /// the table is empty or a read fails.
+        /// </summary>
+        public static BitePageSetDto GetASet(BitePageSetDto mySet) {
+
+            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+
+            MySqlCommand cmd = connection.CreateCommand();
+            cmd.CommandText = "SELECT * FROM bitPageSet";
+
+            try
+            {
+                connection.Open();
+                MySqlDataReader rdr = cmd.ExecuteReader();
+
+                while (rdr.Read())
+                {
+                    //Reconstituting results into useful variables.
+                    string setId = rdr["BitePageSetId"].ToString();
+                    string accNumb = rdr["AccountNumber"].ToString();
+                    string bitSetStat = rdr["BitePageStatus"].ToString();
+                    string rate = rdr["Rating"].ToString();
+                    string netStat = rdr["NetworkStatus"].ToString();
+                    string busType = rdr["BusinessType"].ToString();
+                    string address = rdr["Address"].ToString();
+                    string location = rdr["Location"].ToString();
+                    string zip = rdr["Zip"].ToString();
+                    string phone = rdr["Phone"].ToString();
+                    string mapAddress = rdr["MapAddress"].ToString();
+                    string pageType = rdr["PageType"].ToString();
+                    string bitPageUrl = rdr["BitPageUrl"].ToString();
+                    string state = rdr["State"].ToString();
+                    string placement = rdr["Placement"].ToString();
+                    string controller = rdr["Controller"].ToString();
+                    string action = rdr["Action"].ToString();
+
+
+                    return new BitePageSetDto {
+
+                       BitePageSetID = setId,
+                       AccountNumber = accNumb,
+                       BitePageStatus = bitSetStat,
+                       Rating = rate,
+                       NetworkStatus = netStat,
+                       BusinessType = busType,
+                       Address = address,
+                       Location = location,
+                       Zip = zip,
+                       Phone = phone,
+                       MapAddress = mapAddress,
+                       PageType = pageType,
+                       BitPageUrl = bitPageUrl,
+                       State = state,
+                       Placement = placement,
+                       Controller = controller,
+                       Action = action
+                    };
+                }
+
+            }
+            catch (Exception exception)
+            {
+                var fail = exception.Message;
+
+            }
+            finally
+            {
+
+                //Resource & memory management: closing the MySQL connection
+                if (connection != null)
+                    connection.Close();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Stores the page description, tagline and up to three keywords; any failure is swallowed.
+        /// </summary>
+        public static void AddSeo(BitePageSeoDto newSeo) {
+
+            
+           string seoId = newSeo.BitePageSeoID;
+           string accNumb = newSeo.AccountNumber;
+           string reqNumb = newSeo.RequisitionNumber;
+           string assNumb = newSeo.AssetNumber;
+           string about = newSeo.AboutUs;
+           string tagline = newSeo.TagLine;
+           string jumboDescription = newSeo.PageDescription;
+           string key1 = newSeo.Keyword1;
+           string key2 = newSeo.Keyword2;
+           string key3 = newSeo.Keyword3;
+
+           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+
+           MySqlConnection conn = null;
+
+             try
+            {
+   
+                conn = new MySqlConnection(connString);
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand
+                {
+                    Connection = conn,
+
+                    CommandText = @"INSERT INTO bitPageSeo(
+                                    bitePageSeoId,
+                                    accountNumber,
+                                    requisitionNumber,
+                                    AssetNumber,
+                                    AboutUs,
+                                    TagLine,
+                                    PageDescription,
+                                    Keyword1,
+                                    Keyword2,
+                                    Keyword3)VALUES(
+                                    @BitePageSeoId,
+                                    @AccountNumber,
+                                    @RequisitionNumber,
+                                    @AssetNumber,
+                                    @AboutUs,
+                                    @TagLine,
+                                    @PageDescription,
+                                    @Keyword1,
+                                    @Keyword2,
+                                    @Keyword3)"
+                }; ;
+
+                // Prepared before the parameters exist; binding happens at execution.
+                cmd.Prepare();
+
+
+
+                cmd.Parameters.AddWithValue("@BitePageSeoId", seoId);
+                cmd.Parameters.AddWithValue("@AccountNumber", accNumb);
+                cmd.Parameters.AddWithValue("@RequisitionNumber", reqNumb);
+                cmd.Parameters.AddWithValue("@AssetNumber", assNumb);
+                cmd.Parameters.AddWithValue("@AboutUs", about);
+                cmd.Parameters.AddWithValue("@TagLine", tagline);
+                cmd.Parameters.AddWithValue("@PageDescription", jumboDescription);
+                cmd.Parameters.AddWithValue("@Keyword1", key1);
+                cmd.Parameters.AddWithValue("@Keyword2", key2);
+                cmd.Parameters.AddWithValue("@Keyword3", key3);
+ 
+
+                cmd.ExecuteNonQuery();
+
+           }
+           catch (Exception e){
+
+           // Discarded error message; a failed SEO insert cannot be told apart from a successful
+           // one.
+           string error = e.Message;
+
+           }
+           finally
+           {
+              if (conn != null)
+              {
+                  conn.Close();
+              }
+           }
+
+        }
+        
+        /// <summary>
+        /// mySeo is not used in the query, so the first bitPageSeo row comes back regardless of
+        /// account.
+        /// </summary>
+        public static BitePageSeoDto GetASeo(BitePageSeoDto mySeo) {
+            
+            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+
+            MySqlCommand cmd = connection.CreateCommand();
+            cmd.CommandText = "SELECT * FROM bitPageSeo";
+
+            try
+            {
+                connection.Open();
+                MySqlDataReader rdr = cmd.ExecuteReader();
+
+                while (rdr.Read())
+                {
+                    //Reconstituting results into useful variables.
+                    string seoId = rdr["BitePageSeoId"].ToString();
+                    string accNumb = rdr["AccountNumber"].ToString();
+                    string reqNumb = rdr["RequisitionNumber"].ToString();
+                    string assetNumb = rdr["AssetNumber"].ToString();
+                    string about = rdr["AboutUs"].ToString();
+                    string tagline = rdr["TagLine"].ToString();
+                    string desc = rdr["PageDescription"].ToString();
+                    string key1 = rdr["Keyword1"].ToString();
+                    string key2 = rdr["Keyword2"].ToString();
+                    string key3 = rdr["Keyword3"].ToString();
+                    
+
+                    return new BitePageSeoDto{
+                        
+                     BitePageSeoID = seoId,
+                     AccountNumber = accNumb,
+                     RequisitionNumber = reqNumb,
+                     AssetNumber = assetNumb,
+                     AboutUs = about,
+                     TagLine = tagline,
+                     PageDescription = desc,
+                     Keyword1 = key1,
+                     Keyword2 = key2,
+                     Keyword3 = key3
+                    };
+                }
+
+            }
+            catch (Exception exception)
+            {
+                // Any read or conversion error ends here and the method returns null.
+                var fail = exception.Message;
+
+            }
+            finally
+            {
+
+                //Resource & memory management: closing the MySQL connection
+                if (connection != null)
+                    connection.Close();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Inserts one bitPage row including raw image bytes; errors are caught and dropped.
+        /// </summary>
+        public static void AddBit(BitPageDto newBit) {
+
+           string bitId = newBit.BitPageID;
+           string accNumb  = newBit.AccountNumber;
+           string reqNumb = newBit.RequisitionNumber;
+           byte[] imageData = newBit.ImageData;
+           string busImage = newBit.BusinessImage;
+           string busName = newBit.BusinessName;
+           string busHours = newBit.BusinessHours;
+           string busDays = newBit.BusinessDays;
+           string busEmail = newBit.BusinessEmail;
+         
+         
+           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+
+           MySqlConnection conn = null;
+
+             try
+            {
+   
+                conn = new MySqlConnection(connString);
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand
+                {
+                    Connection = conn,
+
+                    CommandText = @"INSERT INTO bitPage(
+                                   bitPageId,
+                                   accountNumber,
+                                   requisitionNumber,
+                                   imageData,
+                                   businessImage,
+                                   businessName,
+                                   businessHours,
+                                   businessDays,
+                                   businessEmail)VALUES(
+                                   @BitPageId,
+                                   @AccountNumber,
+                                   @RequisitionNumber,
+                                   @ImageData,
+                                   @BusinessImage,
+                                   @BusinessName,
+                                   @BusinessHours,
+                                   @BusinessDays,
+                                   @BusinessEmail)"
+                }; 
+
+                // Prepared before the parameters are added; they are bound when ExecuteNonQuery
+                // runs.
+                cmd.Prepare();
+
+
+
+                cmd.Parameters.AddWithValue("@BitPageId", bitId);
+                cmd.Parameters.AddWithValue("@AccountNumber", accNumb);
+                cmd.Parameters.AddWithValue("@RequisitionNumber", reqNumb);
+                // Image bytes are sent as a blob parameter; its size is limited by the column type
+                // and the server's max_allowed_packet.
+                cmd.Parameters.AddWithValue("@ImageData", imageData);
+                cmd.Parameters.AddWithValue("@BusinessImage", busImage);
+                cmd.Parameters.AddWithValue("@BusinessName", busName);
+                cmd.Parameters.AddWithValue("@BusinessHours",busHours);
+                cmd.Parameters.AddWithValue("@BusinessDays", busDays);
+                cmd.Parameters.AddWithValue("@BusinessEmail", busEmail);
+ 
+                
+                cmd.ExecuteNonQuery();
+
+           }
+           catch (Exception e){
+
+           // The failure reason is lost here.
+           string error = e.Message;
+
+           }
+           finally
+           {
+              if (conn != null)
+              {
+                  conn.Close();
+              }
+           }
+        }      
+            
+        /// <summary>
+        /// sup is ignored: the first bitPage row is returned, whoever it belongs to.
+        /// </summary>
+        public static BitPageDto GetABit(BitPageDto sup){
+
+
+            
+            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+
+            MySqlCommand cmd = connection.CreateCommand();
+            cmd.CommandText = "SELECT * FROM bitPage";
+
+            try
+            {
+                connection.Open();
+                MySqlDataReader rdr = cmd.ExecuteReader();
+
+                while (rdr.Read())
+                {
+                    //Reconstituting results into useful variables.
+                    string bitId = rdr["BitPageId"].ToString();
+                    string accNumb = rdr["AccountNumber"].ToString();
+                    string reqNumb = rdr["RequisitionNumber"].ToString();
+                    // A NULL ImageData column makes this cast throw, which the catch turns into a
+                    // null result for the whole row.
+                    byte[] imageData = (byte[])rdr["ImageData"];
+                    string busImage = rdr["BusinessImage"].ToString();
+                    string busName = rdr["BusinessName"].ToString();
+                    string busHours = rdr["BusinessHours"].ToString();
+                    string busDays = rdr["BusinessDays"].ToString();
+                    string busMail = rdr["BusinessEmail"].ToString();
+                    
+
+                    return new BitPageDto{
+                        
+                     BitPageID = bitId,
+                     AccountNumber = accNumb,
+                     RequisitionNumber = reqNumb,
+                     ImageData = imageData,
+                     BusinessImage = busImage,
+                     BusinessName = busName,
+                     BusinessHours = busHours,
+                     BusinessDays = busDays,
+                     BusinessEmail = busMail
+                    };
+                }
+
+            }
+            catch (Exception exception)
+            {
+                // Any error above ends here and the method returns null.
+                var fail = exception.Message;
+
+            }
+            finally
+            {
+
+                //Resource & memory management: closing the MySQL connection
+                if (connection != null)
+                    connection.Close();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Stub overload: always returns null.
+        /// </summary>
+        public static BitPageDto GetABit(string acctNumb){
+
+            return null;
+        }
+
+        /// <summary>
+        /// Stub: nothing is updated and null is returned.
+        /// </summary>
+        public static  List<BitPageDto> UpdateBit(BitPageDto updatedBit){
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using JaldeBex.DTO;
+using MySql.Data.MySqlClient;
+
+namespace JaldeBex.Persistence
+{
+    public class PaymentRepository
+    {
+        public static void AddPayment(JaldeBex.DTO.PaymentDto pay)
+        {
+
+            string paymentID = pay.PaymentID;
+       
+
+            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+
+            MySqlConnection myConnection = null;
+            try
+            {
+                myConnection = new MySqlConnection(connectionString);
+                myConnection.Open();
+
+                MySqlCommand command = new MySqlCommand
+                {
+                    Connection = myConnection,
+                    CommandText = "INSERT INTO payment(paymentId,orderNumber,cardAddress,cardlocation,cardZip,nameOnCard,cardNumber,csc,expirationOnCard,cardType,cardStatus) VALUES(@PaymentId, @OrderNumber, @CardAddress, @CardLocation, @CardZip, @NameOnCard, @CardNumber, @Csc, @ExpirationOnCard, @CardType, @CardStatus)"
+                };
+
+                command.Prepare();
+
+
+                command.Parameters.AddWithValue("@PaymentId", paymentID);
+
+                command.ExecuteNonQuery();
+
+            }
+            catch (Exception ex)
+            {
+                string error = ex.Message;
+            }
+            finally
+            {
+                if (myConnection != null)
+                {
+                    myConnection.Close();
+                }
+            }
+
+        }
+
+
+
+        public static PaymentDto GetAPayment(JaldeBex.DTO.PaymentDto myPay)
+        {
+            return null;
+        }
+
+
+        public static PaymentDto GetPaymentDetail(JaldeBex.DTO.PaymentDto myDetail)
+        {
+            return null;
+        }
+
+
+        public static List<PaymentDto> GetAllPayments(string accountNumber)
+        {
+            return null;
+        }
+
+
+    }
+}

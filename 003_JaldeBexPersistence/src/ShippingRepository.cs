@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using JaldeBex.DTO;
+using MySql.Data.MySqlClient;
+
+namespace JaldeBex.Persistence
+{
+    public class ShippingRepository
+    {
+        public static void AddShipping(JaldeBex.DTO.ShippingDto ship)
+        {
+
+            string shipName = ship.ShipName;
+            string shipAddress = ship.ShipAddress;
+            string shipLocation = ship.ShipLocation;
+            string shipZip = ship.ShipZip;
+            string carrier = ship.Carrier;
+            string shipTo = ship.ShipTo;
+            string shipSpeed = ship.ShipSpeed;
+
+            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+
+            MySqlConnection myConnection = null;
+            try
+            {
+                myConnection = new MySqlConnection(connectionString);
+                myConnection.Open();
+
+                MySqlCommand command = new MySqlCommand
+                {
+                    Connection = myConnection,
+                    CommandText = "INSERT INTO shipping(shippingId,orderNumber,trackingNumber,shipName,shipAddres,shipLocation,shipZip,carrier,shipTo,shipSpeed) VALUES(@CustomerId, @OrderNumber, @TrackingNumber, @ShipName, @ShipAddress, @ShipLocation, @ShipZip, @Carrier, @ShipTo, @ShipSpeed)"
+                };
+
+                command.Prepare();
+
+
+                command.Parameters.AddWithValue("@ShipName", shipName);
+                command.Parameters.AddWithValue("@ShipAddress", shipAddress);
+                command.Parameters.AddWithValue("@ShipLocation", shipLocation);
+                command.Parameters.AddWithValue("@ShipZip", shipZip);
+                command.Parameters.AddWithValue("@Carrier", carrier);
+                command.Parameters.AddWithValue("@ShipTo", shipTo);
+                command.Parameters.AddWithValue("@ShipSpeed", shipSpeed);
+
+
+                command.ExecuteNonQuery();
+
+            }
+            catch (Exception ex)
+            {
+                string error = ex.Message;
+            }
+            finally
+            {
+                if (myConnection != null)
+                {
+                    myConnection.Close();
+                }
+            }
+         
+        }
+
+       
+        public static ShippingDto GetAShipping(JaldeBex.DTO.ShippingDto myShip)
+        {
+            return null;
+        }
+
+
+        public static ShippingDto GetShippingDetail(JaldeBex.DTO.ShippingDto myDetail)
+        {
+            return null;
+        }
+
+
+        public static List<ShippingDto> GetAllShippings(string accountNumber)
+        {
+            return null;
+        }
+
+
+
+    }
+}

@@ -1,0 +1,253 @@
+namespace FenveLor.Presentation.Controllers
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Web;
+    using System.Web.Helpers;
+    using System.Web.Mvc;
+    using JaldeBex.DTO;
+    using JaldeBex.DTO.Enums;
+    using JaldeBex.Domain.Managers;
+
+    public class MarketingController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        [HttpGet]
+        public ActionResult BannerElection(string accountNumber)
+        {
+            List<SelectListItem> items = new List<SelectListItem>();
+            items.Add(new SelectListItem { Text = "Fullsize(240x30)", Value = "Fullsize(240x30)" });
+            items.Add(new SelectListItem { Text = "Medium(240x30)", Value = "Medium(240x30)" });
+            items.Add(new SelectListItem { Text = "Small(240x30)", Value = "Small(240x30)" });
+            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.Location = items;
+
+            List<SelectListItem> items2 = new List<SelectListItem>();
+            items2.Add(new SelectListItem { Text = "Basic", Value = "Basic" });
+            items2.Add(new SelectListItem { Text = "Moderate", Value = "Moderate" });
+            items2.Add(new SelectListItem { Text = "Aggressive", Value = "Aggressive" });
+            items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.Location = items2;
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult BannerElection(FormCollection collection, BannerElectionDto election, string accountNumber)
+        {
+            BannerElectionDto election2 = new BannerElectionDto();
+            election2.BannerElectionID = election.BannerElectionID;
+            election2.AccountNumber = election.AccountNumber;
+            election2.RequisitionNumber = election.RequisitionNumber;
+            election2.BannerType = election.BannerType;
+            election2.Frequency = election.Frequency;
+            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = election2.AccountNumber });
+        }
+
+        [HttpGet]
+        public ActionResult BannerSubmission(string accountNumber)
+        {
+            LogInDto dto = LogInManager.GetMyAccount(accountNumber);
+            PhotoDto model = new PhotoDto();
+            model.PhotoID = dto.LogInID;
+            model.AccountNumber = dto.AccountNumber;
+            model.Seed = this.createASeed();
+            model.AssetNumber = model.AccountNumber;
+            model.RequisitionNumber = dto.RequisitionNumber;
+            model.SubmissionType = PhotoSubmissionType.Banner.ToString();
+            return View(model);
+        }
+
+        [HttpPost]
+        public ActionResult BannerSubmission(HttpPostedFileBase myFile, PhotoDto banner, string accountNumber)
+        {
+            LogInDto dto = LogInManager.GetMyAccount(accountNumber);
+            string fileName = Path.GetFileName(myFile.FileName);
+            string extension = Path.GetExtension(myFile.FileName);
+            int contentLength = myFile.ContentLength;
+            Stream inputStream = myFile.InputStream;
+            BinaryReader binaryReader = new BinaryReader(inputStream);
+            byte[] imageData = binaryReader.ReadBytes((int)inputStream.Length);
+            WebImage photo = null;
+            string newFileName = string.Empty;
+            string fileRelativePath = string.Empty;
+            string thumbRelativePath = string.Empty;
+            photo = WebImage.GetImageFromRequest();
+            if (photo != null)
+            {
+                newFileName = Path.GetFileName(photo.FileName);
+                fileRelativePath = "/ProductImages/" + newFileName;
+                photo.Resize(0xe1, 100);
+                photo.Save("~\\" + fileRelativePath, null, true);
+                string path = fileRelativePath;
+                thumbRelativePath = "/ProductImages/Thumbs/" + newFileName;
+                photo.Resize(60, 60);
+                photo.Save("~\\" + thumbRelativePath, null, true);
+                string fullThumbPath = thumbRelativePath;
+                PhotoDto dto2 = new PhotoDto();
+                dto2.PhotoID = dto.LogInID;
+                dto2.AccountNumber = banner.AccountNumber;
+                dto2.Seed = "123";
+                dto2.AssetNumber = banner.AccountNumber;
+                dto2.RequisitionNumber = dto.RequisitionNumber;
+                dto2.PhotoDate = DateTime.Now.AddMinutes(1.0);
+                dto2.FullImagePath = path;
+                dto2.FullThumbPath = fullThumbPath;
+                dto2.SubmissionType = "Business Photo";
+                dto2.ImageData = imageData;
+                dto2.ImageSize = contentLength;
+                dto2.ImageStory = "Any Story";
+                PhotoDto photoSub = dto2;
+                PhotoManager.AddPhotoSubmission(photoSub);
+            }
+            base.ViewBag.Message = "Thank-You for your submission";
+            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = banner.AccountNumber });
+        }
+
+        [HttpGet]
+        public ActionResult Campaign(string accountNumber)
+        {
+            List<SelectListItem> items = new List<SelectListItem>();
+            items.Add(new SelectListItem { Text = "Affiliate", Value = "Affiliate" });
+            items.Add(new SelectListItem { Text = "B2B", Value = "B2B" });
+            items.Add(new SelectListItem { Text = "Cross-Media", Value = "Cross-Media" });
+            items.Add(new SelectListItem { Text = "Digital", Value = "Digital" });
+            items.Add(new SelectListItem { Text = "Direct", Value = "Direct" });
+            items.Add(new SelectListItem { Text = "Email", Value = "Email" });
+            items.Add(new SelectListItem { Text = "FaceBook", Value = "FaceBook" });
+            items.Add(new SelectListItem { Text = "Mass", Value = "Mass" });
+            items.Add(new SelectListItem { Text = "Social Media", Value = "Social Media" });
+            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.MarketingType = items;
+            List<SelectListItem> items2 = new List<SelectListItem>();
+            items2.Add(new SelectListItem { Text = "Basic(Free)", Value = "Basic(Free)" });
+            items2.Add(new SelectListItem { Text = "Premium($19.99 monthly)", Value = "Premium($19.99 monthly)" });
+            items2.Add(new SelectListItem { Text = "BitePage Ad($39.99 monthly)", Value = "BitePage Ad($39.99 monthly)" });
+            items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.CampaignType = items2;
+            List<SelectListItem> items3 = new List<SelectListItem>();
+            items3.Add(new SelectListItem { Text = "18-30", Value = "18-30" });
+            items3.Add(new SelectListItem { Text = "Middle-Age", Value = "Middle-Age" });
+            items3.Add(new SelectListItem { Text = "Seniors", Value = "Seniors" });
+            items3.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            items3.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.TargetCustomer = items3;
+            List<SelectListItem> items4 = new List<SelectListItem>();
+            items4.Add(new SelectListItem { Text = "Dallas,Tx", Value = "Dallas,Tx" });
+            items4.Add(new SelectListItem { Text = "Los Angeles,CA", Value = "Los Angeles,CA" });
+            items4.Add(new SelectListItem { Text = "Washington,D.C", Value = "Washington,D.C" });
+            items4.Add(new SelectListItem { Text = "Miami,FL", Value = "Miami,FL" });
+            items4.Add(new SelectListItem { Text = "Fort Lauderdale,FL", Value = "Fort Lauderdale,FL" });
+            items4.Add(new SelectListItem { Text = "Atlanta,GA", Value = "Atlanta,GA" });
+            items4.Add(new SelectListItem { Text = "Chicago,IL", Value = "Chicago,IL" });
+            items4.Add(new SelectListItem { Text = "Baltimore,MD", Value = "Baltimore,MD" });
+            items4.Add(new SelectListItem { Text = "Detroit,MI", Value = "Detroit,MI" });
+            items4.Add(new SelectListItem { Text = "St Louis,MO", Value = "St Louis,MO" });
+            items4.Add(new SelectListItem { Text = "New York,NY", Value = "New York,NY" });
+            items4.Add(new SelectListItem { Text = "Philadelphia,PA", Value = "Philadelphia,PA" });
+            items4.Add(new SelectListItem { Text = "Houston,TX", Value = "Houston,TX" });
+            items4.Add(new SelectListItem { Text = "Oklahoma City,Ok", Value = "Oklahoma City,Ok" });
+            items4.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            items4.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.TargetLocation = items4;
+            List<SelectListItem> items5 = new List<SelectListItem>();
+            items5.Add(new SelectListItem { Text = "Mon-Fri", Value = "Mon-Fri" });
+            items5.Add(new SelectListItem { Text = "Mon-Sun", Value = "Mon-Sun" });
+            items5.Add(new SelectListItem { Text = "Fri-Sun", Value = "Fri-Sun" });
+            items5.Add(new SelectListItem { Text = "Sat-Sun", Value = "Sat-Sun" });
+            items5.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.CampaignSchedule = items5;
+            CampaignDto model = new CampaignDto();
+            model.CompanyName = "Send In";
+            model.CampaignTotal = 0.0;
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult Campaign(FormCollection collection, CampaignDto camp, string accountNumber)
+        {
+            CampaignDto dto = new CampaignDto();
+            dto.CampaignID = camp.CampaignID;
+            dto.AssetNumber = camp.AssetNumber;
+            dto.AccountNumber = camp.AccountNumber;
+            dto.RequisitionNumber = camp.RequisitionNumber;
+            dto.CompanyName = camp.CompanyName;
+            dto.MarketingType = camp.MarketingType;
+            dto.CampaignType = camp.CampaignType;
+            dto.BusinessMarket = camp.BusinessMarket;
+            dto.ConsumerMarket = camp.ConsumerMarket;
+            dto.TargetCustomer = camp.TargetCustomer;
+            dto.TargetLocation = camp.TargetLocation;
+            dto.CampaignSchedule = camp.CampaignSchedule;
+            dto.CampaignTotal = camp.CampaignTotal;
+            CampaignDto campaign = dto;
+            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = campaign.AccountNumber });
+        }
+
+        [HttpGet]
+        public ActionResult Advertise(string accountNumber)
+        {
+            List<SelectListItem> items = new List<SelectListItem>();
+            items.Add(new SelectListItem { Text = "Midwest", Value = "Midwest" });
+            items.Add(new SelectListItem { Text = "South", Value = "South" });
+            items.Add(new SelectListItem { Text = "EastCoast", Value = "EastCoast" });
+            items.Add(new SelectListItem { Text = "WestCoast", Value = "WestCoast" });
+            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.Location = items;
+
+            List<SelectListItem> items2 = new List<SelectListItem>();
+            items2.Add(new SelectListItem { Text = "Soucing", Value = "Soucing" });
+            items2.Add(new SelectListItem { Text = "Directory", Value = "Directory" });
+            items2.Add(new SelectListItem { Text = "Procurement", Value = "Procurement" });
+            items2.Add(new SelectListItem { Text = "Contracting", Value = "Contracting" });
+            items2.Add(new SelectListItem { Text = "Payment", Value = "Payment" });
+            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            base.ViewBag.Location = items2;
+            AdvertiseDto model = new AdvertiseDto();
+            model.EstimatedTotal = 0.0;
+            model.Tax = 0.0;
+            model.PricePerService = 0.0;
+            model.ButtonValue = "HGTRFVH";
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult Advertise(FormCollection collection, AdvertiseDto advertisement, string accountNumber)
+        {
+            AdvertiseDto dto = new AdvertiseDto();
+            dto.AdvertiseID = advertisement.AdvertiseID;
+            dto.AssetNumber = advertisement.AssetNumber;
+            dto.AccountNumber = advertisement.AccountNumber;
+            dto.RequisitionNumber = advertisement.RequisitionNumber;
+            dto.OfferName = advertisement.OfferName;
+            dto.Market = advertisement.Market;
+            dto.Placement = advertisement.Placement;
+            dto.EstimatedTotal = advertisement.EstimatedTotal;
+            dto.Tax = advertisement.Tax;
+            dto.PricePerService = advertisement.PricePerService;
+            dto.ButtonValue = advertisement.ButtonValue;
+            AdvertiseDto advertis = dto;
+            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = advertis.AccountNumber });
+        }
+
+        public ActionResult MarketingStation()
+        {
+            return View();
+        }
+
+        private string createASeed()
+        {
+            Random random = new Random();
+            random.Next(59864343, 87395235);
+            int num = random.Next();
+            int num2 = int.Parse(num.ToString());
+            return string.Format("{0: 00000000}", num2);
+        }
+    }
+}
