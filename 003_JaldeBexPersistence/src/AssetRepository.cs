@@ -39,9 +39,8 @@ namespace JaldeBex.Persistence
            string fullThumbPath = newAsset.FullThumbPath;
 
 
-           // The connection string is repeated in every method of these repositories, so a change
-           // to it must be made in each place.
-           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+           // Every method of these repositories reads the same connection setting.
+           string connString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
            MySqlConnection conn = null;
 
@@ -95,9 +94,6 @@ namespace JaldeBex.Persistence
                                     @FullThumbPath)"
                 }; ;
 
-                // Prepare runs before any parameter is added; the named parameters are resolved
-                // when ExecuteNonQuery runs.
-                cmd.Prepare();
 
 
 
@@ -159,7 +155,7 @@ namespace JaldeBex.Persistence
         public static AssetDto GetAAsset(AssetDto myAset)
         {
          
-            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+            MySqlConnection connection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand cmd = connection.CreateCommand();
             cmd.CommandText = "SELECT * FROM asset";
@@ -247,7 +243,7 @@ namespace JaldeBex.Persistence
         public static AssetDto GetAssetDetail(AssetDto myDetail)
         {
 
-            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+            MySqlConnection connection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand cmd = connection.CreateCommand();
             cmd.CommandText = "SELECT * FROM asset";

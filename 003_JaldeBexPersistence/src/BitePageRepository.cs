@@ -37,8 +37,8 @@ namespace JaldeBex.Persistence
            string action = newSet.Action;
            
          
-           // The same connection string is hard-coded in every method; keep them in sync.
-           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+           // Every method reads the same connection setting.
+           string connString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
            MySqlConnection conn = null;
            try
@@ -87,9 +87,6 @@ namespace JaldeBex.Persistence
                                     @Action)"
                 };
 
-                // Prepare is called before the parameters are added; they are bound when the
-                // command executes.
-                cmd.Prepare();
 
 
 
@@ -140,7 +137,7 @@ namespace JaldeBex.Persistence
         /// </summary>
         public static BitePageSetDto GetASet(BitePageSetDto mySet) {
 
-            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+            MySqlConnection connection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand cmd = connection.CreateCommand();
             cmd.CommandText = "SELECT * FROM bitPageSet";
@@ -228,7 +225,7 @@ namespace JaldeBex.Persistence
            string key2 = newSeo.Keyword2;
            string key3 = newSeo.Keyword3;
 
-           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+           string connString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
            MySqlConnection conn = null;
 
@@ -264,8 +261,6 @@ namespace JaldeBex.Persistence
                                     @Keyword3)"
                 }; ;
 
-                // Prepared before the parameters exist; binding happens at execution.
-                cmd.Prepare();
 
 
 
@@ -307,7 +302,7 @@ namespace JaldeBex.Persistence
         /// </summary>
         public static BitePageSeoDto GetASeo(BitePageSeoDto mySeo) {
             
-            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+            MySqlConnection connection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand cmd = connection.CreateCommand();
             cmd.CommandText = "SELECT * FROM bitPageSeo";
@@ -381,7 +376,7 @@ namespace JaldeBex.Persistence
            string busEmail = newBit.BusinessEmail;
          
          
-           string connString = "server=db.example;user id=db_user;password=<password>;database=app_db";
+           string connString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
            MySqlConnection conn = null;
 
@@ -415,9 +410,6 @@ namespace JaldeBex.Persistence
                                    @BusinessEmail)"
                 }; 
 
-                // Prepared before the parameters are added; they are bound when ExecuteNonQuery
-                // runs.
-                cmd.Prepare();
 
 
 
@@ -459,7 +451,7 @@ namespace JaldeBex.Persistence
 
 
             
-            MySqlConnection connection = new MySqlConnection("server=db.example;user id=db_user;password=<password>;database=app_db");
+            MySqlConnection connection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand cmd = connection.CreateCommand();
             cmd.CommandText = "SELECT * FROM bitPage";

@@ -27,7 +27,7 @@ namespace JaldeBex.Persistence
 
             // Create connection string
             string ConnectionString =
-       "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+       System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             // Starts as null so the finally block can skip Close when the constructor or Open
             // throws.
             MySqlConnection myConnection = null;
@@ -50,9 +50,6 @@ namespace JaldeBex.Persistence
                 };
 
 
-                // Prepare runs before any parameter is added; the values are bound afterwards and
-                // only sent when ExecuteNonQuery runs.
-                myCommand.Prepare();
                 // Parameter names must match the placeholders in CommandText; MySQL matching of
                 // the "@businessPhone" placeholder against "@BusinessPhone" is left to the
                 // connector.
@@ -90,7 +87,7 @@ namespace JaldeBex.Persistence
         {
 
             string connectionString =
-       "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+       System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand myCommand = myConnection.CreateCommand();
             // Reads the whole table and filters in memory, so cost grows with the table size
@@ -172,7 +169,7 @@ namespace JaldeBex.Persistence
         {
 
             string connectionString =
-       "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+       System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand myCommand = myConnection.CreateCommand();
             myCommand.CommandText =

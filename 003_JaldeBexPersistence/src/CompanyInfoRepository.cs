@@ -29,7 +29,7 @@ namespace JaldeBex.Persistence
             
             // Create connection string
             string ConnectionString =
-                "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+                System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             // Null until the constructor succeeds, so the finally block can skip Close when
             // creation fails.
             MySqlConnection myConnection = null;
@@ -52,9 +52,6 @@ namespace JaldeBex.Persistence
                 };
 
 
-                // Prepare is called before the parameters exist; the bound values are only read
-                // when ExecuteNonQuery runs.
-                myCommand.Prepare();
                 myCommand.Parameters.AddWithValue("@CompanyInfoId", companyInfoId);
                 myCommand.Parameters.AddWithValue("@AccountNumber", accountNumber);
                 myCommand.Parameters.AddWithValue("@RequisitionNumber", requisitionNumber);
@@ -90,7 +87,7 @@ namespace JaldeBex.Persistence
         public static CompanyInfoDto GetACompanyInfo(CompanyInfoDto anotherInfo)
         {
             string connectionString =
-                "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+                System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand myCommand = myConnection.CreateCommand();
             // The whole table is loaded and filtered in memory; the account number never reaches
@@ -173,7 +170,7 @@ namespace JaldeBex.Persistence
         {
 
             string connectionString =
-                "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+                System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand myCommand = myConnection.CreateCommand();
             myCommand.CommandText =

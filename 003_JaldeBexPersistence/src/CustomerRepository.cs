@@ -23,7 +23,7 @@ namespace JaldeBex.Persistence
 
             // Create connection string
             string ConnectionString =
-                       "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+                       System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             // Kept null until creation succeeds so the finally block closes only a connection that
             // exists.
             MySqlConnection myConnection = null;
@@ -44,9 +44,6 @@ namespace JaldeBex.Persistence
                 };
 
 
-                // Parameters are added after Prepare; they take effect when ExecuteNonQuery sends
-                // the command.
-                myCommand.Prepare();
                 myCommand.Parameters.AddWithValue("@CustomerId", customerId);
                 myCommand.Parameters.AddWithValue("@FirstName", firstName);
                 myCommand.Parameters.AddWithValue("@LastName", lastName);

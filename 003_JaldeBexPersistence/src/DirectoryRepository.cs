@@ -34,7 +34,7 @@ namespace JaldeBex.Persistence
             // Create connection string
 
             string connectionString =
-                "server=ns1.hostasp.net;user id=DB_USER;password=DB_PASSWORD;database=DB_NAME";
+                System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             // Null until the constructor succeeds, so the finally block skips Close if creation
             // fails.
             MySqlConnection myConnection = null;
@@ -55,8 +55,6 @@ namespace JaldeBex.Persistence
                 };
 
 
-                // Values are bound after Prepare and sent when ExecuteNonQuery runs.
-                myCommand.Prepare();
                 myCommand.Parameters.AddWithValue("@DirectoryId", directoryId);
                 myCommand.Parameters.AddWithValue("@AccountNumber", accountNumber);
                 myCommand.Parameters.AddWithValue("@BusinessImage", businessImage);

@@ -20,7 +20,7 @@ namespace JaldeBex.Persistence
             string email = myLog.Email;
             string acctStatus = myLog.AccountStatus.ToString();
 
-           string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+           string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = null;
             try
@@ -34,7 +34,6 @@ namespace JaldeBex.Persistence
                     CommandText = "INSERT INTO logIn(logInId,accountNumber,requisitionNumber,userName,passWord,email,accountStatus) VALUES(@LogInId,@AccountNumber,@RequisitionNumber,@UserName,@PassWord,@Email,@AccountStatus)"
                 };
 
-                command.Prepare();
 
 
                 command.Parameters.AddWithValue("@LogInId", logInID);
@@ -65,7 +64,7 @@ namespace JaldeBex.Persistence
         //This one checks only if the account on incoming matches the account on outgoing
         public static LogInDto GetMyAccount(LogInDto myAccount)
         {
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand command = myConnection.CreateCommand();
@@ -128,7 +127,7 @@ namespace JaldeBex.Persistence
 
         public static LogInDto GetMyAccount(string myAcct)
         {
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand command = myConnection.CreateCommand();
@@ -154,7 +153,7 @@ namespace JaldeBex.Persistence
                     entity.UserName = dataReader["UserName"].ToString();
                     entity.PassWord = dataReader["PassWord"].ToString();
                     entity.Email = dataReader["Email"].ToString();
-                    entity.AccountStatus = AccountStatus.active;
+                    entity.AccountStatus = AccountStatus.Active;
 
                     entities.Add(entity);
 

@@ -13,7 +13,7 @@ namespace JaldeBex.Persistence
             string orderNumber = order.OrderNumber;
             string orderStatus = order.OrderStatus;
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = null;
             try
@@ -27,7 +27,6 @@ namespace JaldeBex.Persistence
                     CommandText = "INSERT INTO myOrder(orderId,orderNumber,orderStatus,orderDate,subTotal,tax) VALUES(@OrderId, @OrderNumber, @OrderStatus, @OrderDate, @SubTotal, @Tax)"
                 };
 
-                command.Prepare();
 
                 command.Parameters.AddWithValue("@OrderId", orderID);
                 command.Parameters.AddWithValue("@OrderNumber", orderNumber);
@@ -61,7 +60,7 @@ namespace JaldeBex.Persistence
         public static List<OrderDto> GetOrders(JaldeBex.DTO.OrderDto orders)
         {
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand command = myConnection.CreateCommand();

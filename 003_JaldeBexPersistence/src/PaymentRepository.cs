@@ -13,7 +13,7 @@ namespace JaldeBex.Persistence
             string paymentID = pay.PaymentID;
        
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = null;
             try
@@ -27,7 +27,6 @@ namespace JaldeBex.Persistence
                     CommandText = "INSERT INTO payment(paymentId,orderNumber,cardAddress,cardlocation,cardZip,nameOnCard,cardNumber,csc,expirationOnCard,cardType,cardStatus) VALUES(@PaymentId, @OrderNumber, @CardAddress, @CardLocation, @CardZip, @NameOnCard, @CardNumber, @Csc, @ExpirationOnCard, @CardType, @CardStatus)"
                 };
 
-                command.Prepare();
 
 
                 command.Parameters.AddWithValue("@PaymentId", paymentID);

@@ -25,7 +25,7 @@ namespace JaldeBex.Persistence
             int imageSize = whatPhoto.ImageSize;
             string imageStory = whatPhoto.ImageStory;
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = null;
             try
@@ -39,7 +39,6 @@ namespace JaldeBex.Persistence
                     CommandText = "INSERT INTO photoAsset(PhotoAssetId,accountNumber,requisitionNumber,fullImagePath,fullThumbPath,photoDate,submissionType,assetNumber,seed,imageData,imageSize,imageStory) VALUES(@PhotoAssetId,@AccountNumber,@RequisitionNumber,@FullImagePath,@FullThumbPath,@PhotoDate,@SubmissionType,@AssetNumber,@Seed,@ImageData,@ImageSize,@ImageStory)"
                 };
 
-                command.Prepare();
 
                 command.Parameters.AddWithValue("@PhotoAssetId", photoID);
                 command.Parameters.AddWithValue("@AccountNumber", accountNumber);
@@ -79,7 +78,7 @@ namespace JaldeBex.Persistence
         public static PhotoDto GetAPhotoSubmission(JaldeBex.DTO.PhotoDto anotherPhotoSubmission)
         {
 
-            string connectionString =  "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString =  System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand command = myConnection.CreateCommand();
             command.CommandText = "SELECT * FROM photoAsset";
@@ -157,7 +156,7 @@ namespace JaldeBex.Persistence
         public static PhotoDto GetAPhotoSubmission(string acctNumb)
         {
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection myConnection = new MySqlConnection(connectionString);
             MySqlCommand command = myConnection.CreateCommand();
             command.CommandText = "SELECT * FROM photoAsset";

@@ -18,7 +18,7 @@ namespace JaldeBex.Persistence
             string shipTo = ship.ShipTo;
             string shipSpeed = ship.ShipSpeed;
 
-            string connectionString = "server=db.example;user id=app_user;password=<password>;database=app_db";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 
             MySqlConnection myConnection = null;
             try
@@ -32,7 +32,6 @@ namespace JaldeBex.Persistence
                     CommandText = "INSERT INTO shipping(shippingId,orderNumber,trackingNumber,shipName,shipAddres,shipLocation,shipZip,carrier,shipTo,shipSpeed) VALUES(@CustomerId, @OrderNumber, @TrackingNumber, @ShipName, @ShipAddress, @ShipLocation, @ShipZip, @Carrier, @ShipTo, @ShipSpeed)"
                 };
 
-                command.Prepare();
 
 
                 command.Parameters.AddWithValue("@ShipName", shipName);

@@ -26,7 +26,7 @@ namespace JaldeBex.Persistence
             string ContactEmail = sup.ContactEmail;
             string ContactTime = sup.ContactTime;
             string Problem = sup.Problem;
-            string connectionString = "server=db.example;user id=<db-user>;password=<db-password>;database=appdata";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection conn = null;
 
             try
@@ -43,7 +43,6 @@ namespace JaldeBex.Persistence
                 };
 
 
-                cmd.Prepare();
                 cmd.Parameters.AddWithValue("@SupportId", SupportId);
                 cmd.Parameters.AddWithValue("@Company", Company);
                 cmd.Parameters.AddWithValue("@SupportType", SupportType);
@@ -79,7 +78,7 @@ namespace JaldeBex.Persistence
         /// </summary>
         public static SupportDto GetCurrentSupport(SupportDto sup)
         {
-            MySqlConnection myconn = new MySqlConnection("server=db.example;user id=<db-user>;password=<db-password>;database=appdata");
+            MySqlConnection myconn = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand SelectAll = myconn.CreateCommand();
 

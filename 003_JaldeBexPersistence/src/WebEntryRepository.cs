@@ -21,7 +21,7 @@ namespace JaldeBex.Persistence
             string webAddy = newWeb.WebsiteAddress;
             bool online = newWeb.OnLine;
 
-            string connectionString = "server=db.example;user id=<db-user>;password=<db-password>;database=appdata";
+            string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
             MySqlConnection conn = null;
 
          
@@ -39,7 +39,6 @@ namespace JaldeBex.Persistence
                     };
 
 
-                    cmd.Prepare();
                     cmd.Parameters.AddWithValue("@webEntryId", webId);
                     cmd.Parameters.AddWithValue("@AccountNumber", AcctNumber);
                     cmd.Parameters.AddWithValue("@RequisitionNumber", ARN);
@@ -74,7 +73,7 @@ namespace JaldeBex.Persistence
         /// </summary>
         public static WebEntryDto GetAWeb(WebEntryDto anotherWeb)
         {
-            MySqlConnection myconn = new MySqlConnection("server=db.example;user id=<db-user>;password=<db-password>;database=appdata");
+            MySqlConnection myconn = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand SelectAll = myconn.CreateCommand();
 
@@ -132,7 +131,7 @@ namespace JaldeBex.Persistence
         /// </summary>
         public static WebEntryDto GetAWeb(string acctNumb)
         {
-            MySqlConnection myconn = new MySqlConnection("server=db.example;user id=<db-user>;password=<db-password>;database=appdata");
+            MySqlConnection myconn = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString);
 
             MySqlCommand SelectAll = myconn.CreateCommand();
 

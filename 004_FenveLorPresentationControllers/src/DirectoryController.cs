@@ -1,6 +1,3 @@
-using Microsoft.AspNet.Identity;
-using Microsoft.AspNet.Identity.Owin;
-using Microsoft.Owin.Security;
 using JaldeBex.DTO;
 using JaldeBex.Domain.Managers;
 using System;

@@ -2,7 +2,6 @@ using JaldeBex.DTO;
 using System;
 using System.Web;
 using System.Web.Mvc;
-using FenveLor.Presentation.ViewModels;
 
 namespace FenveLor.Presentation.Controllers
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using FenveLor.Presentation.Models;
-using Microsoft.AspNet.Identity.Owin;
 
 namespace FenveLor.Presentation.Controllers
 {

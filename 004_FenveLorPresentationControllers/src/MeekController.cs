@@ -4,7 +4,6 @@ namespace FenveLor.Presentation.Controllers
     using System.Web;
     using System.Web.Mvc;
 
-    using FenveLor.Presentation.Models;
 
     public class MeekController : Controller
     {

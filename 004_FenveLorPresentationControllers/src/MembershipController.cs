@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Mail;
 using System.Web.Mvc;
-using FenveLor.Presentation.Models;
 using JaldeBex;
 
 namespace FenveLor.Presentation.Controllers

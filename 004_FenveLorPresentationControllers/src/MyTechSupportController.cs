@@ -121,14 +121,14 @@ namespace FenveLor.Presentation.Controllers
             mail.Subject = "Support Request";
             mail.Body = "Support has been requested from a client";
 
-            SmtpClient smtp = new SmtpClient("smtp.live.com", 587);
+            SmtpClient smtp = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"], int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]));
             smtp.Credentials = new NetworkCredential
             {
                 UserName = "helpdesk@mail.example",
                 Password = "YOUR_SMTP_PASSWORD"
             };
 
-            smtp.EnableSsl = true;
+            smtp.EnableSsl = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"]);
             try
             {
                 smtp.Send(mail);

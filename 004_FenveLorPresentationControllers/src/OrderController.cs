@@ -198,10 +198,10 @@ namespace FenveLor.Presentation.Controllers
             {
                 // WebMail settings are static, so they apply to every later WebMail.Send in the
                 // application, not just this call.
-                WebMail.SmtpServer = "smtp.gmail.com";
-                // Port 587 with EnableSsl uses STARTTLS against the Gmail SMTP server.
-                WebMail.SmtpPort = 587;
-                WebMail.EnableSsl = true;
+                WebMail.SmtpServer = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
+                // Host, port and SSL come from the mail settings in Web.config.
+                WebMail.SmtpPort = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
+                WebMail.EnableSsl = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"]);
                 WebMail.UserName = ourAddress;
                 WebMail.Password = myRocket;
                 WebMail.From = client;

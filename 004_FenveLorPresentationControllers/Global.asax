@@ -1,0 +1,1 @@
+<%@ Application Inherits="FenveLor.Presentation.MvcApplication" Language="C#" %>
