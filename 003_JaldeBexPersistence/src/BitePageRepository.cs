@@ -445,7 +445,7 @@ namespace JaldeBex.Persistence
         }      
             
         /// <summary>
-        /// sup is ignored: the first bitPage row is returned, whoever it belongs to.
+        /// The first bitPage row of sup's account number, or null when that account has none.
         /// </summary>
         public static BitPageDto GetABit(BitPageDto sup){
 
@@ -466,10 +466,11 @@ namespace JaldeBex.Persistence
                     //Reconstituting results into useful variables.
                     string bitId = rdr["BitPageId"].ToString();
                     string accNumb = rdr["AccountNumber"].ToString();
+                    if (accNumb != sup.AccountNumber)
+                        continue;
                     string reqNumb = rdr["RequisitionNumber"].ToString();
-                    // A NULL ImageData column makes this cast throw, which the catch turns into a
-                    // null result for the whole row.
-                    byte[] imageData = (byte[])rdr["ImageData"];
+                    // A NULL ImageData column gives null image bytes.
+                    byte[] imageData = rdr["ImageData"] as byte[];
                     string busImage = rdr["BusinessImage"].ToString();
                     string busName = rdr["BusinessName"].ToString();
                     string busHours = rdr["BusinessHours"].ToString();
@@ -510,11 +511,11 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// Stub overload: always returns null.
+        /// The first bitPage row of the account number, as the overload above finds it.
         /// </summary>
         public static BitPageDto GetABit(string acctNumb){
 
-            return null;
+            return GetABit(new BitPageDto { AccountNumber = acctNumb });
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace JaldeBex.Persistence
                 {
                     PhotoDto entity = new PhotoDto();
 
-                    entity.PhotoID = dataReader["PhotoId"].ToString();
+                    entity.PhotoID = dataReader["PhotoAssetId"].ToString();
                     entity.AccountNumber = dataReader["AccountNumber"].ToString();
                     entity.RequisitionNumber = dataReader["RequisitionNumber"].ToString();
                     entity.FullImagePath = dataReader["FullImagePath"].ToString();
@@ -106,7 +106,7 @@ namespace JaldeBex.Persistence
                     entity.AssetNumber = dataReader["AssetNumber"].ToString();
                     entity.Seed = dataReader["Seed"].ToString();
 
-                    entity.ImageData = (byte[])dataReader["ImageData"];
+                    entity.ImageData = dataReader["ImageData"] as byte[];
                     entity.ImageSize = (int)dataReader["ImageSize"];
                     entity.ImageStory = dataReader["ImageStory"].ToString();
 
@@ -172,28 +172,23 @@ namespace JaldeBex.Persistence
 
                 while (dataReader.Read())
                 {
+                    PhotoDto entity = new PhotoDto();
 
-                    foreach (object row in dataReader)
-                    {
-                        PhotoDto entity = new PhotoDto();
+                    entity.PhotoID = dataReader["PhotoAssetId"].ToString();
+                    entity.AccountNumber = dataReader["AccountNumber"].ToString();
+                    entity.RequisitionNumber = dataReader["RequisitionNumber"].ToString();
+                    entity.FullImagePath = dataReader["FullImagePath"].ToString();
+                    entity.FullThumbPath = dataReader["FullThumbPath"].ToString();
 
-                        entity.PhotoID = dataReader["PhotoId"].ToString();
-                        entity.AccountNumber = dataReader["AccountNumber"].ToString();
-                        entity.RequisitionNumber = dataReader["RequisitionNumber"].ToString();
-                        entity.FullImagePath = dataReader["FullImagePath"].ToString();
-                        entity.FullThumbPath = dataReader["FullThumbPath"].ToString();
+                    entity.SubmissionType = dataReader["SubmissionType"].ToString();
+                    entity.AssetNumber = dataReader["AssetNumber"].ToString();
+                    entity.Seed = dataReader["Seed"].ToString();
 
-                        entity.SubmissionType = dataReader["SubmissionType"].ToString();
-                        entity.AssetNumber = dataReader["AssetNumber"].ToString();
-                        entity.Seed = dataReader["Seed"].ToString();
+                    entity.ImageData = dataReader["ImageData"] as byte[];
+                    entity.ImageSize = (int)dataReader["ImageSize"];
+                    entity.ImageStory = dataReader["ImageStory"].ToString();
 
-                        entity.ImageData = (byte[])dataReader["ImageData"];
-                        entity.ImageSize = (int)dataReader["ImageSize"];
-                        entity.ImageStory = dataReader["ImageStory"].ToString();
-
-                        entities.Add(entity);
-
-                    }
+                    entities.Add(entity);
                 }
 
                 foreach (PhotoDto p in entities.Where(m => m.AccountNumber == acctNumb))
