@@ -67,7 +67,7 @@ namespace FenveLor.Presentation.Controllers
             }
 
             ViewBag.Message = "Thank-You for your submission";
-            return RedirectToRoute(new { controller = "BusinessAccount", action = "BusinessAccount", id = photoModel.PhotoID, accountNumber = photoModel.AccountNumber });
+            return RedirectToRoute(new { controller = "TribalBusiness", action = "BusinessAccount", id = photoModel.PhotoID, accountNumber = photoModel.AccountNumber });
         }
     }
 }

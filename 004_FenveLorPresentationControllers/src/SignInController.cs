@@ -95,9 +95,16 @@ namespace FenveLor.Presentation.Controllers
         [HttpPost]
         public ActionResult CreateAccount(FormCollection collection, LogInDto logIn, string accountNumber)
         {
-           
-                return RedirectToRoute(new { controller = "SignIn", action = "MembershipFull" });
-            
+            LogInDto account = createAccountNumber(logIn);
+            account.LogInID = createLogIn();
+            account.UserName = logIn.UserName;
+            account.PassWord = logIn.PassWord;
+            account.Email = logIn.Email;
+            account.AccountStatus = AccountStatus.New;
+
+            LogInManager.AddLogIn(account);
+
+            return RedirectToRoute(new { controller = "SignIn", action = "MembershipFull", accountNumber = account.AccountNumber });
         }
 
         [HttpGet]
@@ -180,7 +187,7 @@ namespace FenveLor.Presentation.Controllers
 
                     if (!string.IsNullOrEmpty(searchResult.AccountNumber))
                     {
-                        return RedirectToRoute(new { controller = "TribalAdmin", action = "MyStore", accountNumber });
+                        return RedirectToRoute(new { controller = "TribalStore", action = "MyStore", accountNumber });
                     }
                     else
                     {
@@ -196,7 +203,7 @@ namespace FenveLor.Presentation.Controllers
                     }
                     if (!string.IsNullOrEmpty(searchResult.AccountNumber))
                     {
-                        return RedirectToRoute(new { controller = "TribalAdmin", action = "BusinessProfile", accountNumber });
+                        return RedirectToRoute(new { controller = "TribalBusiness", action = "BusinessProfile", accountNumber });
                     }
                     else
                     {
@@ -438,19 +445,19 @@ namespace FenveLor.Presentation.Controllers
         private LogInDto createAccountNumber(LogInDto clientAccount)
         {
             LogInDto account = new LogInDto();
-            account.AccountNumber = string.Format("{0: 00000000}", nextRandomNumber());
+            account.AccountNumber = string.Format("{0:00000000}", nextRandomNumber());
             return account;
         }
 
         private string createLogIn()
         {
-            string logIn = string.Format("{0: 00000000}", nextRandomNumber());
+            string logIn = string.Format("{0:00000000}", nextRandomNumber());
             return logIn;
         }
 
         private string createASeed()
         {
-            string seed = string.Format("{0: 00000000}", nextRandomNumber());
+            string seed = string.Format("{0:00000000}", nextRandomNumber());
             return seed;
         }
 
