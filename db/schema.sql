@@ -98,3 +98,85 @@ CREATE TABLE IF NOT EXISTS pendingDirectory (
     map VARCHAR(512), industry VARCHAR(255), rating VARCHAR(64), networkStatus VARCHAR(64),
     productsorServices VARCHAR(255), instructions TEXT, warning TEXT
 );
+
+CREATE TABLE IF NOT EXISTS tribalPledge (
+    tribalPledgeId VARCHAR(64), accountNumber VARCHAR(64), pledgeAmount DOUBLE,
+    pledgeTotal DOUBLE, datePledgeSet VARCHAR(32)
+);
+
+CREATE TABLE IF NOT EXISTS tribalSourcing (
+    tribalSourcingId VARCHAR(64), accountNumber VARCHAR(64), procurementType VARCHAR(255),
+    purchaserType VARCHAR(255), purchaserFocus VARCHAR(255), purchaseAmount DOUBLE,
+    priceRange DOUBLE, specifications TEXT, sourceType VARCHAR(255),
+    countryOfOrigin VARCHAR(255), exploreLogistics BOOLEAN, exploreManufacturers BOOLEAN,
+    exploreDistributors BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS tribalBusinessAccount (
+    tribalBusinessAccountId VARCHAR(64), accountNumber VARCHAR(64), openingAmount DOUBLE,
+    selectedInstitution VARCHAR(255), accountType VARCHAR(64), accountOpen BOOLEAN,
+    fundAmount DOUBLE, balance DOUBLE, pledge BOOLEAN, ownershipType VARCHAR(255),
+    designationType VARCHAR(255), designationRate DECIMAL(18,4), designationAmount DOUBLE
+);
+
+CREATE TABLE IF NOT EXISTS tribalCard (
+    tribalCardId VARCHAR(64), accountNumber VARCHAR(64), firstName VARCHAR(255),
+    lastName VARCHAR(255), address VARCHAR(255), location VARCHAR(255), zip VARCHAR(16),
+    phone VARCHAR(32), email VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS tribalCardInfo (
+    tribalCardId VARCHAR(64), nameOnCard VARCHAR(255), cardType VARCHAR(32),
+    cardNumber VARCHAR(32), csc INT, balance DOUBLE, purchaseAmount DOUBLE, points INT,
+    expirationOnCard VARCHAR(32)
+);
+
+CREATE TABLE IF NOT EXISTS membership (
+    memberShipId VARCHAR(64), accountNumber VARCHAR(64), memberType VARCHAR(255),
+    firstName VARCHAR(255), lastName VARCHAR(255), address VARCHAR(255), location VARCHAR(255),
+    zip VARCHAR(16), phone VARCHAR(32), email VARCHAR(255), memberShipStatus VARCHAR(64),
+    membershipStartDate VARCHAR(32), membershipEndDate VARCHAR(32), creationDate VARCHAR(32)
+);
+
+CREATE TABLE IF NOT EXISTS memberProfile (
+    memberProfileId VARCHAR(64), accountNumber VARCHAR(64), screenName VARCHAR(255),
+    memberType VARCHAR(255), memberFocus VARCHAR(255), creationDate VARCHAR(32)
+);
+
+CREATE TABLE IF NOT EXISTS network (
+    netWorkId VARCHAR(64), accountNumber VARCHAR(64), need VARCHAR(255), benefit VARCHAR(255),
+    void VARCHAR(255), feature VARCHAR(255), locationOfMentor VARCHAR(255),
+    chainPosition VARCHAR(255), sizeOfMentor VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS bannerElection (
+    bannerElectionId VARCHAR(64), accountNumber VARCHAR(64), requisitionNumber VARCHAR(64),
+    bannerType VARCHAR(255), frequency VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS campaign (
+    campaignId VARCHAR(64), assetNumber VARCHAR(64), accountNumber VARCHAR(64),
+    requisitionNumber VARCHAR(64), companyName VARCHAR(255), marketingType VARCHAR(255),
+    campaignType VARCHAR(255), businessMarket BOOLEAN, consumerMarket BOOLEAN,
+    targetCustomer VARCHAR(255), targetLocation VARCHAR(255), campaignSchedule VARCHAR(255),
+    campaignTotal DOUBLE
+);
+
+CREATE TABLE IF NOT EXISTS advertise (
+    advertiseId VARCHAR(64), assetNumber VARCHAR(64), accountNumber VARCHAR(64),
+    requisitionNumber VARCHAR(64), offerName VARCHAR(255), market VARCHAR(255),
+    placement VARCHAR(255), estimatedTotal DOUBLE, tax DOUBLE, pricePerService DOUBLE,
+    buttonValue VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS donate (
+    donateId VARCHAR(64), accountNumber VARCHAR(64), administration BOOLEAN,
+    proceedsAmount1 DOUBLE, marketing BOOLEAN, proceedsAmount2 DOUBLE,
+    informationTechnology BOOLEAN, proceedsAmount3 DOUBLE
+);
+
+CREATE TABLE IF NOT EXISTS purchase (
+    purchaseId VARCHAR(64), accountNumber VARCHAR(64), purchaseType VARCHAR(255),
+    accountType VARCHAR(255), purchaseAmount DOUBLE, business VARCHAR(255),
+    businessLocation VARCHAR(255), date DATETIME
+);

@@ -69,7 +69,7 @@ namespace JaldeBex.DTO
         public string CardNumber { get; set; }
         [Display(Name = "Csc")]
         [Required(ErrorMessage = "Required")]
-        [StringLength(3, MinimumLength = 3, ErrorMessage = "Number must be 3 digets.")]
+        [Range(100, 999, ErrorMessage = "Number must be 3 digets.")]
         public int Csc { get; set; }
 
         [Display(Name = "Points")]

@@ -511,11 +511,11 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// The first bitPage row of the account number, as the overload above finds it.
+        /// Stub overload: always returns null.
         /// </summary>
         public static BitPageDto GetABit(string acctNumb){
 
-            return GetABit(new BitPageDto { AccountNumber = acctNumb });
+            return null;
         }
 
         /// <summary>

@@ -295,7 +295,7 @@ namespace FenveLor.Presentation.Controllers
                 string mess = e.Message;
             }
 
-            return RedirectToRoute(new { controller = "TribalAdmin", action = "BusinessStation", AccountNumber = accountNumber });
+            return RedirectToRoute(new { controller = "TribalBusiness", action = "MyBusinessWorkstation", AccountNumber = accountNumber });
         }
 
         //
@@ -360,7 +360,9 @@ namespace FenveLor.Presentation.Controllers
             tribalView.AccountOpen = true;
             tribalView.AccountType = "Checking";
 
-            return RedirectToRoute(new { controller = "BusinessAccount", action = "BusinessDesignation", TribalBusinessAccountID = tribalView.TribalBusinessAccountID, AccountNumber = tribalView.AccountNumber });
+            TribalBusinessAccountManager.AddBusinessAccount(tribalView);
+
+            return RedirectToRoute(new { controller = "Home", action = "BusinessDesignationFace", TribalBusinessAccountID = tribalView.TribalBusinessAccountID, AccountNumber = tribalView.AccountNumber });
         }
 
         //

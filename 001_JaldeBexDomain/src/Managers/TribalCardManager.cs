@@ -1,14 +1,17 @@
 using JaldeBex.DTO;
+using JaldeBex.Persistence;
 
 namespace JaldeBex.Domain.Managers
 {
    /// <summary>
-   /// Entry point for card records and card info. No other class is called here.
+   /// Entry point for card records and card info. AddCard and GetAInfo store them through
+   /// TribalCardRepository.
    /// </summary>
    public class TribalCardManager
     {
         public static void AddCard(TribalCardDto newCard)
         {
+            TribalCardRepository.AddCard(newCard);
         }
         public static TribalCardDto GetACard(TribalCardDto newCard)
         {
@@ -18,7 +21,8 @@ namespace JaldeBex.Domain.Managers
 
         public static TribalCardDto GetAInfo(TribalCardDto newInfo)
         {
-            return null;
+            TribalCardRepository.AddInfo(newInfo);
+            return newInfo;
         }
 
 
