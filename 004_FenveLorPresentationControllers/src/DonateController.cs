@@ -1,3 +1,4 @@
+using JaldeBex.Domain.Managers;
 using JaldeBex.DTO;
 using System;
 using System.Web;
@@ -38,8 +39,9 @@ namespace FenveLor.Presentation.Controllers
 
             };
 
-            // The DTO built above is not saved or sent anywhere. Every post lands on Home/Index,
+            // The DTO built above is stored through DonateManager. Every post lands on Home/Index,
             // which redirects again to Default.aspx.
+            DonateManager.AddDonate(donateDto);
             return RedirectToRoute(new { controller = "Home", action = "Index" });
         }
     }

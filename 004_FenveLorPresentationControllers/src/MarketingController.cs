@@ -25,7 +25,7 @@ namespace FenveLor.Presentation.Controllers
             items.Add(new SelectListItem { Text = "Medium(240x30)", Value = "Medium(240x30)" });
             items.Add(new SelectListItem { Text = "Small(240x30)", Value = "Small(240x30)" });
             items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Location = items;
+            base.ViewBag.BannerType = items;
 
             List<SelectListItem> items2 = new List<SelectListItem>();
             items2.Add(new SelectListItem { Text = "Basic", Value = "Basic" });
@@ -33,7 +33,7 @@ namespace FenveLor.Presentation.Controllers
             items2.Add(new SelectListItem { Text = "Aggressive", Value = "Aggressive" });
             items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
             items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Location = items2;
+            base.ViewBag.Frequency = items2;
             return View();
         }
 
@@ -46,7 +46,8 @@ namespace FenveLor.Presentation.Controllers
             election2.RequisitionNumber = election.RequisitionNumber;
             election2.BannerType = election.BannerType;
             election2.Frequency = election.Frequency;
-            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = election2.AccountNumber });
+            BannerManager.AddBanner(election2);
+            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = election2.AccountNumber });
         }
 
         [HttpGet]
@@ -98,7 +99,7 @@ namespace FenveLor.Presentation.Controllers
                 dto2.PhotoDate = DateTime.Now.AddMinutes(1.0);
                 dto2.FullImagePath = path;
                 dto2.FullThumbPath = fullThumbPath;
-                dto2.SubmissionType = "Business Photo";
+                dto2.SubmissionType = PhotoSubmissionType.Banner.ToString();
                 dto2.ImageData = imageData;
                 dto2.ImageSize = contentLength;
                 dto2.ImageStory = "Any Story";
@@ -106,7 +107,7 @@ namespace FenveLor.Presentation.Controllers
                 PhotoManager.AddPhotoSubmission(photoSub);
             }
             base.ViewBag.Message = "Thank-You for your submission";
-            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = banner.AccountNumber });
+            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = banner.AccountNumber });
         }
 
         [HttpGet]
@@ -166,7 +167,7 @@ namespace FenveLor.Presentation.Controllers
             CampaignDto model = new CampaignDto();
             model.CompanyName = "Send In";
             model.CampaignTotal = 0.0;
-            return View();
+            return View(model);
         }
 
         [HttpPost]
@@ -187,7 +188,8 @@ namespace FenveLor.Presentation.Controllers
             dto.CampaignSchedule = camp.CampaignSchedule;
             dto.CampaignTotal = camp.CampaignTotal;
             CampaignDto campaign = dto;
-            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = campaign.AccountNumber });
+            CampaignManager.AddCampaign(campaign);
+            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = campaign.AccountNumber });
         }
 
         [HttpGet]
@@ -199,7 +201,7 @@ namespace FenveLor.Presentation.Controllers
             items.Add(new SelectListItem { Text = "EastCoast", Value = "EastCoast" });
             items.Add(new SelectListItem { Text = "WestCoast", Value = "WestCoast" });
             items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Location = items;
+            base.ViewBag.Market = items;
 
             List<SelectListItem> items2 = new List<SelectListItem>();
             items2.Add(new SelectListItem { Text = "Soucing", Value = "Soucing" });
@@ -208,13 +210,13 @@ namespace FenveLor.Presentation.Controllers
             items2.Add(new SelectListItem { Text = "Contracting", Value = "Contracting" });
             items2.Add(new SelectListItem { Text = "Payment", Value = "Payment" });
             items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Location = items2;
+            base.ViewBag.Placement = items2;
             AdvertiseDto model = new AdvertiseDto();
             model.EstimatedTotal = 0.0;
             model.Tax = 0.0;
             model.PricePerService = 0.0;
             model.ButtonValue = "HGTRFVH";
-            return View();
+            return View(model);
         }
 
         [HttpPost]
@@ -233,7 +235,8 @@ namespace FenveLor.Presentation.Controllers
             dto.PricePerService = advertisement.PricePerService;
             dto.ButtonValue = advertisement.ButtonValue;
             AdvertiseDto advertis = dto;
-            return base.RedirectToRoute(new { page = "Marketing", action = "Open", accountNumber = advertis.AccountNumber });
+            AdvertiseManager.AddAdvertise(advertis);
+            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = advertis.AccountNumber });
         }
 
         public ActionResult MarketingStation()

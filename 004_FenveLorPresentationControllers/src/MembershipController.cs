@@ -90,7 +90,7 @@ namespace FenveLor.Presentation.Controllers
                 string message = ex.Message;
             }
           
-            return RedirectToRoute(new { controller = "CRM", action = "MemberConfirmation", id = membershipSignUP.MemberShipID,  accountNumber = membershipSignUP.AccountNumber});
+            return RedirectToRoute(new { controller = "Membership", action = "MemberConfirmation", id = membershipSignUP.MemberShipID,  accountNumber = membershipSignUP.AccountNumber});
 
         }
 
@@ -152,7 +152,7 @@ namespace FenveLor.Presentation.Controllers
                 string message = ex.Message;
             }
 
-            return RedirectToRoute(new { controller = "BusinessProfile", action = "PhotoSubmission",id = insertProfile.MemberProfileID, accountNumber = insertProfile.AccountNumber});
+            return RedirectToRoute(new { controller = "ProfilePhoto", action = "PhotoSubmission",id = insertProfile.MemberProfileID, accountNumber = insertProfile.AccountNumber});
         }
 
 
@@ -176,8 +176,8 @@ namespace FenveLor.Presentation.Controllers
 
 
         //
-        // GET: /Membership/EditMemberProfile/5
-        [HttpGet]
+        // Not an action: the GET above serves /Membership/EditMemberProfile/5
+        [NonAction]
         public ActionResult EditMemberProfile(Guid? id, FormCollection collection, string AcctNumber, string accountNumber)
         {
             return RedirectToRoute(new { controller = "BusinessProfile", action = "EditBusinessProfile", accountNumber = AcctNumber });

@@ -155,7 +155,7 @@ namespace FenveLor.Presentation.Controllers
         public ActionResult NetWork(FormCollection collection, NetworkDto net, Guid? id, string accountNumber)
         {
             var netm = new NetworkDto();
-            netm.NetWorkID = id.Value;
+            netm.NetWorkID = id.GetValueOrDefault();
             netm.AccountNumber = net.AccountNumber;
             netm.Need = net.Need;
             netm.Benefit = net.Benefit;

@@ -4,10 +4,13 @@ using JaldeBex.DTO;
 namespace JaldeBex.Domain.Managers
 {
     /// <summary>
-    /// Has no members yet, so callers cannot use it for anything.
+    /// Static pass-through for donations to DonateRepository.
     /// </summary>
     public class DonateManager
     {
-
+        public static void AddDonate(DonateDto newDonate)
+        {
+            DonateRepository.AddDonate(newDonate);
+        }
     }
 }

@@ -1,14 +1,16 @@
 using JaldeBex.DTO;
+using JaldeBex.Persistence;
 
 namespace JaldeBex.Domain.Managers
 {
     /// <summary>
-    /// Entry point for network records. No other class is called here.
+    /// Entry point for network records; AddNetwork stores through NetworkRepository.
     /// </summary>
     public class NetworkManager
     {
         public static void AddNetwork(NetworkDto newNetwork)
         {
+            NetworkRepository.AddNetwork(newNetwork);
         }
         public static NetworkDto GetANetwork(NetworkDto newNetwork)
         {
