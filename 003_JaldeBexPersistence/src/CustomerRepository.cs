@@ -45,6 +45,7 @@ namespace JaldeBex.Persistence
 
 
                 myCommand.Parameters.AddWithValue("@CustomerId", customerId);
+                myCommand.Parameters.AddWithValue("@OrderNumber", DBNull.Value);
                 myCommand.Parameters.AddWithValue("@FirstName", firstName);
                 myCommand.Parameters.AddWithValue("@LastName", lastName);
                 myCommand.Parameters.AddWithValue("@Address", address);

@@ -33,7 +33,9 @@ namespace JaldeBex.Persistence
                 };
 
 
-
+                command.Parameters.AddWithValue("@CustomerId", ship.ShippingID);
+                command.Parameters.AddWithValue("@OrderNumber", ship.OrderNumber);
+                command.Parameters.AddWithValue("@TrackingNumber", ship.TrackingNumber);
                 command.Parameters.AddWithValue("@ShipName", shipName);
                 command.Parameters.AddWithValue("@ShipAddress", shipAddress);
                 command.Parameters.AddWithValue("@ShipLocation", shipLocation);

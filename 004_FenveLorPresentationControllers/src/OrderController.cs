@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using JaldeBex.DTO;
+using JaldeBex.Domain.Managers;
 using System.Net.Mail;
 using System.Web.Helpers;
 
@@ -126,18 +127,16 @@ namespace FenveLor.Presentation.Controllers
         {
             OrderDto oDto = new OrderDto();
             {
-                // Only OrderID gets the generated number, while the redirect below passes
-                // OrderNumber, which nothing in this method sets, so the id route value reflects
-                // whatever OrderDto starts with.
-                oDto.OrderID = createAOrderNumber();
-                // These self-assignments leave each property at the value the new OrderDto starts
-                // with; the posted order and form collection are not read.
-                oDto.OrderStatus = oDto.OrderStatus;
-                oDto.OrderDate = oDto.OrderDate;
-                oDto.SubTotal = oDto.SubTotal;
-                oDto.Tax = oDto.Tax;
+                // The generated number is the OrderNumber the redirect below passes as its id.
+                oDto.OrderNumber = createAOrderNumber();
+                // The posted order's values are stored under that number.
+                oDto.OrderStatus = order.OrderStatus;
+                oDto.OrderDate = order.OrderDate;
+                oDto.SubTotal = order.SubTotal;
+                oDto.Tax = order.Tax;
                                      
             }
+            OrderManager.PlaceOrder(oDto);
             // RedirectToRoute only builds a result object, so the catch returns the default view
             // only if building it throws.
             try
@@ -238,9 +237,9 @@ namespace FenveLor.Presentation.Controllers
 
      
        // Set up for confirmation page
-        public ActionResult OrderConfirmation(string orderNumber)
+        public ActionResult OrderConfirmation(string id)
          {
-
+             ViewBag.OrderNumber = id;
 
              return View();
          }
@@ -272,9 +271,9 @@ namespace FenveLor.Presentation.Controllers
         {
             OrderDto oDto = new OrderDto();
             {
-                // Same pattern as the posted CreateAOrder: OrderID is generated but OrderNumber is
-                // passed on, and the posted penOrder is not read.
-                oDto.OrderID = createAOrderNumber();
+                // As in the posted CreateAOrder, the generated number is the OrderNumber passed on;
+                // the posted penOrder is not read.
+                oDto.OrderNumber = createAOrderNumber();
                 oDto.OrderStatus = oDto.OrderStatus;
                 oDto.OrderDate = oDto.OrderDate;
                 oDto.SubTotal = oDto.SubTotal;
@@ -283,8 +282,7 @@ namespace FenveLor.Presentation.Controllers
             }
             try
             {
-                // Redirects to a "Cart" action on this controller; none by that name is defined in
-                // this class.
+                // Redirects to the Cart action below.
                 return RedirectToRoute(new { controller = "Order", action = "Cart", id = oDto.OrderNumber });
             }
             catch
@@ -293,6 +291,12 @@ namespace FenveLor.Presentation.Controllers
             }
 
 
+        }
+
+        public ActionResult Cart(string id)
+        {
+            ViewBag.OrderNumber = id;
+            return View();
         }
 
         //***************New Action Methods for one page checkout***********
@@ -321,6 +325,7 @@ namespace FenveLor.Presentation.Controllers
                 oDto.Email = cust.Email;
 
             }
+            CustomerManager.AddCustomer(oDto);
             try
             {
                 return RedirectToRoute(new { controller = "Order", action = "Card", id = oDto.CustomerID});
@@ -460,7 +465,7 @@ namespace FenveLor.Presentation.Controllers
         {
 
 
-            // The posted shipping details are copied but only ShippingID is forwarded, reaching
+            // The posted shipping details are copied and stored; ShippingID reaches
             // OrderConfirmation as its route id.
             ShippingDto oDto = new ShippingDto();
             {
@@ -474,6 +479,7 @@ namespace FenveLor.Presentation.Controllers
                 oDto.ShipSpeed = myShip.ShipSpeed;
                 
             }
+            ShippingManager.AddShipping(oDto);
             try
             {
                 return RedirectToRoute(new { controller = "Order", action = "OrderConfirmation", id = oDto.ShippingID });

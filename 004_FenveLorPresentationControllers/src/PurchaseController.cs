@@ -34,6 +34,7 @@ namespace FenveLor.Presentation.Controllers
             purchaseModel.PurchaseType = transInfo.PurchaseType;
             purchaseModel.PurchaseAmount = transInfo.PurchaseAmount;
             purchaseModel.Date = transInfo.Date;
+            PurchaseManager.AddPurchase(purchaseModel);
 
             return RedirectToRoute(new { controller = "Open", action = "Open" });
         }
@@ -58,6 +59,7 @@ namespace FenveLor.Presentation.Controllers
             purchaseModel.PurchaseType = purchaseInfo.PurchaseType;
             purchaseModel.PurchaseAmount = purchaseInfo.PurchaseAmount;
             purchaseModel.Date = purchaseInfo.Date;
+            PurchaseManager.AddPurchase(purchaseModel);
 
             return RedirectToRoute(new { controller = "Open", action = "Open" });
         }

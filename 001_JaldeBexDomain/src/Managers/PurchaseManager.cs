@@ -1,9 +1,10 @@
 using JaldeBex.DTO;
+using JaldeBex.Persistence;
 
 namespace JaldeBex.Domain.Managers
 {
   /// <summary>
-  /// Entry point for purchase records. No other class is called here.
+  /// Entry point for purchase records; AddPurchase stores them through PurchaseRepository.
   /// </summary>
   public  class PurchaseManager
 
@@ -12,6 +13,7 @@ namespace JaldeBex.Domain.Managers
         
         public static void AddPurchase(PurchaseDto newPurchase)
         {
+            PurchaseRepository.AddPurchase(newPurchase);
         }
         /// <summary>
         /// The parameter is a PurchaseDto, despite its name.
