@@ -41,7 +41,7 @@ namespace FenveLor.Presentation.Controllers
                 var eString = ex.Message;
             }
 
-            return RedirectToRoute(new { controller = "WorkStation", action = "BusinessStation", id = pleger.TribalPledgeID, accountNumber = pleger.AccountNumber });
+            return RedirectToRoute(new { controller = "TribalBusiness", action = "MyBusinessWorkstation", id = pleger.TribalPledgeID, accountNumber = pleger.AccountNumber });
         }
 
         private MembershipDto memberCheck(string accountNumber)
