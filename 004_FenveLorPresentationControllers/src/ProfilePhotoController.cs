@@ -51,7 +51,7 @@ namespace FenveLor.Presentation.Controllers
             PhotoDto photoModel = new PhotoDto();
             photoModel.PhotoID = "TestId";
             photoModel.AccountNumber = accountNumber;
-            photoModel.ProfileImage = path;
+            photoModel.FullImagePath = path;
 
             try
             {

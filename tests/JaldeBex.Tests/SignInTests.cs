@@ -140,6 +140,7 @@ namespace JaldeBex.Tests
             Assert.Equal("/TribalBusiness/BusinessAccount/TestId?accountNumber=" + account, Site.Location(upload));
             Assert.True(File.Exists(saved));
             Assert.Equal(1, Site.Count("photoAsset", "accountNumber", account));
+            Assert.Equal(saved, Site.Value("photoAsset", "accountNumber", account, "fullImagePath"));
 
             // The row has no image data; both lookups still find it.
             Assert.Equal("TestId", PhotoManager.GetAPhotoSubmission(account).PhotoID);
