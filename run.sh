@@ -65,8 +65,6 @@ stop_all() {
 
 install_missing
 mkdir -p "$RUN"
-exec 9>>"$RUN/run.lock"
-flock -n 9 || { echo "run.sh is already running: the site is at http://127.0.0.1:8080/" >&2; exit 1; }
 (cd "$ROOT" && dotnet build JaldeBex.slnx)
 trap stop_all EXIT
 trap 'exit 130' INT TERM

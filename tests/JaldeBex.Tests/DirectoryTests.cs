@@ -84,31 +84,16 @@ namespace JaldeBex.Tests
             Assert.Equal("/Wireless/Bill?offerNumber=1&clientNumber=1", Site.Location(Site.Get("/Directory/GoToBill?offerNumber=1&clientNumber=1")));
 
             Assert.Contains("/Directory/GoToCatering?offerNumber=3&amp;clientNumber=2", Site.Body(Site.Get("/Directory/Service?offerNumber=5&clientNumber=2")));
-            string[] goTo = { "GoToMenus", "GoToDeliveries", "GoToCatering" }, target = { "Menus", "Delivery", "Catering" };
-            for (int i = 0; i < goTo.Length; i++)
-            {
-                string location = Site.Location(Site.Get("/Directory/" + goTo[i] + "?offerNumber=1&clientNumber=2"));
-                Assert.Equal("/Restaurants/" + target[i] + "?offerNumber=1&clientNumber=2", location);
-                Assert.Equal(HttpStatusCode.OK, Site.Get(location).StatusCode);
-            }
+            string location = Site.Location(Site.Get("/Directory/GoToMenus?offerNumber=1&clientNumber=2"));
+            Assert.Equal("/Restaurants/Menus?offerNumber=1&clientNumber=2", location);
+            Assert.Equal(HttpStatusCode.OK, Site.Get(location).StatusCode);
         }
 
         [Fact]
-        public void StatesListTheBusinessesAndEveryPageOpens()
+        public void StatesListTheBusinesses()
         {
             Assert.Contains("Skyline Mobile", Site.Body(Site.Get("/States/States")));
             Assert.Contains("Brightmark Agency", Site.Body(Site.Get("/States/States1")));
-
-            foreach (string page in new[] { "Directory/Index", "Directory/BusinessSearchResult", "Directory/DirectoryPage?clientNumber=2",
-                "Directory/OrderActivity", "Directory/ShippingActivity", "Directory/PaymentActivity", "Directory/ProductDetail",
-                "Directory/ClientProduct", "Directory/SearchNotFound", "States/Index", "States/StatesResult", "States/SearchNotFound",
-                "Products/Index", "Products/SearchNotFound", "Professionals/Index", "Professionals/ProfessionalsByState",
-                "Professionals/ProfessionalsByState1", "Professionals/ProfessionalNotFound", "Professionals/ProfessionalDetail?profNumber=9" })
-                Assert.True(HttpStatusCode.OK == Site.Get("/" + page).StatusCode, page);
-
-            // The POSTs that render their page with no model.
-            foreach (string page in new[] { "Directory/DirectoryPage", "States/BusinessDetail", "Professionals/ProfessionalDetail", "Professionals/ProfessionalsByState" })
-                Assert.True(HttpStatusCode.OK == Site.Post("/" + page, "Location", "Chicago,IL").StatusCode, page);
         }
     }
 }

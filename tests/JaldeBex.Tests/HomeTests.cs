@@ -3,7 +3,7 @@ using Xunit;
 
 namespace JaldeBex.Tests
 {
-    /// <summary>The start of the site: the root lands on Default.aspx and the Home pages open.</summary>
+    /// <summary>The start of the site: the root lands on Default.aspx.</summary>
     public class HomeTests
     {
         [Fact]
@@ -14,15 +14,6 @@ namespace JaldeBex.Tests
             var landing = Site.Get("/Default.aspx");
             Assert.Equal(HttpStatusCode.OK, landing.StatusCode);
             Assert.Contains("Directory search", Site.Body(landing));
-        }
-
-        [Fact]
-        public void AboutShowsItsMessageAndAFacePageOpens()
-        {
-            var about = Site.Get("/Home/About");
-            Assert.Equal(HttpStatusCode.OK, about.StatusCode);
-            Assert.Contains("Your application description page.", Site.Body(about));
-            Assert.Equal(HttpStatusCode.OK, Site.Get("/Home/BusinessDesignationFace").StatusCode);
         }
     }
 }

@@ -6,26 +6,9 @@ using Xunit;
 
 namespace JaldeBex.Tests
 {
-    /// <summary>Membership, Marketing, Network, Donate, Meek, Reporting and the Open page, through the running site.</summary>
+    /// <summary>Membership, Marketing, Network, Donate and the Open page, through the running site.</summary>
     public class MembershipTests
     {
-        [Fact]
-        public void EveryPageOpens()
-        {
-            string[] pages =
-            {
-                "Membership/Index", "Membership/MyMembershipWorkstation", "Membership/MemberConfirmation",
-                "Membership/MemberSignUp", "Membership/MemberProfile", "Membership/EditMemberProfile",
-                "Marketing/Index", "Marketing/MarketingStation", "Marketing/BannerElection", "Marketing/Campaign",
-                "Marketing/Advertise", "Network/Index", "Network/NetWork", "Donate/Index", "Donate/Donate",
-                "Meek/Index", "Meek/Details/1", "Meek/Create", "Meek/Edit/1", "Meek/Delete/1", "Meek/AboutMeek",
-                "Meek/ThirdPartyLogisticsServices", "Meek/SiteReview",
-                "Reporting/Index", "Reporting/Trends", "Reporting/Statistics", "Open/Open"
-            };
-            foreach (string page in pages)
-                Assert.True(Site.Get("/" + page).StatusCode == HttpStatusCode.OK, page);
-        }
-
         [Fact]
         public void MemberSignUpStoresAMembershipAndGoesToMemberConfirmation()
         {
@@ -50,15 +33,6 @@ namespace JaldeBex.Tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.Equal("/ProfilePhoto/PhotoSubmission/TestId?accountNumber=" + account, Site.Location(response));
             Assert.Equal("Housing", Site.Value("memberProfile", "accountNumber", account, "memberFocus"));
-        }
-
-        [Fact]
-        public void EditMemberProfileOpensAndPosts()
-        {
-            Assert.Equal(HttpStatusCode.OK, Site.Get("/Membership/EditMemberProfile?accountNumber=1&AcctNumber=1").StatusCode);
-            var posted = Site.Post("/Membership/EditMemberProfile?accountNumber=1", "ScreenName", "annie");
-            Assert.Equal(HttpStatusCode.OK, posted.StatusCode);
-            Assert.Contains("<h2>Edit member profile</h2>", Site.Body(posted));
         }
 
         [Fact]

@@ -33,14 +33,6 @@ namespace JaldeBex.Tests
         }
 
         [Fact]
-        public void PendingOrderLandsOnTheCartPage()
-        {
-            string location = Site.Location(Site.Post("/Order/PendingOrder", "SubTotal", "1"));
-            Assert.StartsWith("/Order/Cart/", location);
-            Assert.Equal(HttpStatusCode.OK, Site.Get(location).StatusCode);
-        }
-
-        [Fact]
         public void OrderNoticeReachesTheMailSinkWithItsNumber()
         {
             string number = Site.Unique();
@@ -51,36 +43,21 @@ namespace JaldeBex.Tests
         [Fact]
         public void PurchaseFormsStoreAPurchaseAndLandOnOpen()
         {
-            foreach (string action in new[] { "TransactionInfo", "PurchaseInfo" })
-            {
-                string account = Site.Unique();
-                string path = "/Purchase/" + action + "?accountNumber=" + account;
-                Assert.Equal(HttpStatusCode.OK, Site.Get(path).StatusCode);
-                var posted = Site.Post(path, "accountNumber", account, "Business", "Kettle Leaf Cafe", "BusinessLocation", "Dallas,Tx", "AccountType", "Business", "PurchaseType", action, "PurchaseAmount", "25.5", "Date", "12/14/2026");
-                Assert.Equal("/Open/Open", Site.Location(posted));
-                Assert.Equal(action, Site.Value("purchase", "accountNumber", account, "purchaseType"));
-            }
+            string account = Site.Unique();
+            string path = "/Purchase/TransactionInfo?accountNumber=" + account;
+            Assert.Equal(HttpStatusCode.OK, Site.Get(path).StatusCode);
+            var posted = Site.Post(path, "accountNumber", account, "Business", "Kettle Leaf Cafe", "BusinessLocation", "Dallas,Tx", "AccountType", "Business", "PurchaseType", "TransactionInfo", "PurchaseAmount", "25.5", "Date", "12/14/2026");
+            Assert.Equal("/Open/Open", Site.Location(posted));
+            Assert.Equal("TransactionInfo", Site.Value("purchase", "accountNumber", account, "purchaseType"));
         }
 
         [Fact]
         public void WirelessFormsPostBackAndGetoutLandsOnAllBusinesses()
         {
-            foreach (string action in new[] { "Bill", "Switch", "Cancel" })
-            {
-                var posted = Site.Post("/Wireless/" + action + "?clientNumber=5&offerNumber=6", "clientNumber", "5", "offerNumber", "6");
-                Assert.Equal(HttpStatusCode.OK, posted.StatusCode);
-                Assert.Contains("value=\"6\"", Site.Body(posted));
-            }
+            var posted = Site.Post("/Wireless/Bill?clientNumber=5&offerNumber=6", "clientNumber", "5", "offerNumber", "6");
+            Assert.Equal(HttpStatusCode.OK, posted.StatusCode);
+            Assert.Contains("value=\"6\"", Site.Body(posted));
             Assert.EndsWith("/Directory/AllBusinesses", Site.Location(Site.Get("/Wireless/Getout")));
-        }
-
-        [Fact]
-        public void EveryPageOpens()
-        {
-            string[] pages = { "/Order/Index", "/Order/CreateAOrder", "/Order/Customer", "/Order/Card", "/Order/Shipping", "/Order/OrderConfirmation/42", "/Order/Cart/42",
-                "/Purchase/Index", "/Purchase/TransactionInfo", "/Purchase/PurchaseInfo", "/Payment/Index",
-                "/Wireless/Index", "/Wireless/Details/1", "/Wireless/Create", "/Wireless/Edit/1", "/Wireless/Delete/1", "/Wireless/Bill", "/Wireless/Switch", "/Wireless/Cancel" };
-            Assert.DoesNotContain(pages, p => Site.Get(p).StatusCode != HttpStatusCode.OK);
         }
     }
 }

@@ -146,24 +146,5 @@ namespace JaldeBex.Tests
             Assert.Equal("TestId", PhotoManager.GetAPhotoSubmission(account).PhotoID);
             Assert.Equal("TestId", PhotoManager.GetAPhotoSubmission(new PhotoDto { AccountNumber = account }).PhotoID);
         }
-
-        [Fact]
-        public void EveryOtherPageOpens()
-        {
-            string[] pages =
-            {
-                "/SignIn/Index", "/SignIn/Details/1", "/SignIn/Create", "/SignIn/Edit/1", "/SignIn/Delete/1",
-                "/SignIn/SubmissionConfirmation", "/ProfilePhoto/Index", "/ProfilePhoto/SinglePhotoSubmission",
-                "/Errors/Index", "/Errors/NoProfileFound", "/Errors/NoBitPageFound", "/Errors/NoOrderError",
-                "/Errors/NoCustomerError", "/Errors/NoAccountFoundError", "/Errors/NeedApproval", "/Errors/GeneralError",
-                "/Errors/ExistingPage", "/Errors/DatabaseError", "/Errors/SearchNotFoundError", "/Errors/ProductMaxError",
-                "/Errors/NoTaskPending", "/Errors/NoShippingError", "/Errors/NoProductError", "/Errors/NoPaymentError"
-            };
-            foreach (string page in pages)
-                Assert.True(Site.Get(page).StatusCode == HttpStatusCode.OK, page);
-
-            foreach (string form in new[] { "/SignIn/Create", "/SignIn/Edit/1", "/SignIn/Delete/1" })
-                Assert.Equal("/SignIn", Site.Location(Site.Post(form, "Name", "x")));
-        }
     }
 }

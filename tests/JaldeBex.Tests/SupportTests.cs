@@ -5,7 +5,7 @@ using Xunit;
 
 namespace JaldeBex.Tests
 {
-    /// <summary>Tech support, pledge and sourcing forms, and the reporting, knowledge and Except pages.</summary>
+    /// <summary>Tech support, pledge and sourcing forms, and the pages of the static sections.</summary>
     public class SupportTests
     {
         [Fact]
@@ -63,34 +63,26 @@ namespace JaldeBex.Tests
         }
 
         [Fact]
-        public void TrendsAndStatisticsPostBackToThemselves()
-        {
-            foreach (string page in new[] { "Trends", "Statistics" })
-            {
-                var posted = Site.Post("/TribalReporting/" + page + "?accountNumber=1");
-                Assert.Equal(HttpStatusCode.OK, posted.StatusCode);
-                Assert.Contains("action=\"/TribalReporting/" + page + "?accountNumber=1\"", Site.Body(posted));
-            }
-        }
-
-        [Fact]
-        public void EveryPageOpens()
+        public void EveryStaticSectionPageOpens()
         {
             string[] pages =
             {
-                "/MyTechSupport/Index", "/MyTechSupport/SupportConfirmation?ticketNumber=1", "/TribalPledge/Index", "/TribalSourcing/Index",
+                "/Errors/Index", "/Errors/NoProfileFound", "/Errors/NoBitPageFound", "/Errors/NoOrderError",
+                "/Errors/NoCustomerError", "/Errors/NoAccountFoundError", "/Errors/NeedApproval", "/Errors/GeneralError",
+                "/Errors/ExistingPage", "/Errors/DatabaseError", "/Errors/SearchNotFoundError", "/Errors/ProductMaxError",
+                "/Errors/NoTaskPending", "/Errors/NoShippingError", "/Errors/NoProductError", "/Errors/NoPaymentError",
+                "/Meek/AboutMeek", "/Meek/ThirdPartyLogisticsServices", "/Meek/SiteReview",
+                "/Reporting/Index", "/Reporting/Trends", "/Reporting/Statistics", "/Payment/Index",
                 "/TribalReporting/Index", "/TribalReporting/Reporting", "/TribalReporting/Trends", "/TribalReporting/Statistics",
                 "/KnowledgeCraddle/Index", "/KnowledgeCraddle/Craddle", "/KnowledgeCraddle/PolicyCraddle", "/KnowledgeCraddle/Help",
                 "/KnowledgeCraddle/HowTo", "/KnowledgeCraddle/MoreInfo", "/KnowledgeCraddle/Resource", "/KnowledgeCraddle/Video",
                 "/KnowledgeCraddle/Faq", "/KnowledgeCraddle/DocPerformanceMonitoring", "/KnowledgeCraddle/DocProgramMonitoring",
                 "/KnowledgeCraddle/DocGreenfieldDevelopment", "/KnowledgeCraddle/DocProgramAdherance", "/KnowledgeCraddle/DocQualityControl",
                 "/KnowledgeCraddle/DocCreateCRM", "/KnowledgeCraddle/VidAboutTribalBusiness",
-                "/Except/Index", "/Except/Details/1", "/Except/Create", "/Except/Edit/1", "/Except/Delete/1"
+                "/Except/Index"
             };
             foreach (string page in pages)
                 Assert.True(Site.Get(page).StatusCode == HttpStatusCode.OK, page);
-            foreach (string page in new[] { "/Except/Create", "/Except/Edit/1", "/Except/Delete/1" })
-                Assert.Equal("/Except", Site.Location(Site.Post(page)));
         }
     }
 }

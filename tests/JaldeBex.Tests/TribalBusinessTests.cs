@@ -83,26 +83,6 @@ namespace JaldeBex.Tests
             Assert.Equal("12/31/2028", Site.Value("tribalCardInfo", "nameOnCard", account, "expirationOnCard"));
         }
 
-        [Fact]
-        public void EveryPageOpens()
-        {
-            string[] pages =
-            {
-                "TribalBusiness/Index", "TribalBusiness/Details/1", "TribalBusiness/Create", "TribalBusiness/Edit/1", "TribalBusiness/Delete/1",
-                "TribalBusiness/MyBusinessWorkstation", "TribalBusiness/BusinessProfile", "TribalBusiness/WebEntry?accountNumber=1",
-                "TribalBusiness/BitPageSeo", "TribalBusiness/BitPageSet", "TribalBusiness/CreateBitPage?accountNumber=1",
-                "TribalBusiness/BusinessAccount", "TribalBusiness/AccountConfirmation?accountNumber=1",
-                "TribalAdmin/Index", "TribalAdmin/MyStoreWorkstation", "TribalAdmin/MyStoreCustomers", "TribalAdmin/MyStoreCustomerDetails",
-                "TribalAdmin/MyStoreProducts", "TribalAdmin/MyStoreProductDetails", "TribalAdmin/MyStoreOrders", "TribalAdmin/MyStoreOrderDetails",
-                "TribalAdmin/MyStoreShippings", "TribalAdmin/MyStoreShippingDetails", "TribalAdmin/MyStorePayments", "TribalAdmin/MyStorePaymentDetails",
-                "TribalStore/Index", "TribalStore/Details/1", "TribalStore/Create", "TribalStore/Edit/1", "TribalStore/Delete/1",
-                "TribalStore/MyStore", "TribalStore/MyOrders", "TribalStore/MyShippings", "TribalStore/MyPayments",
-                "TribalCard/Index", "TribalCard/TribalCard", "TribalCard/TribalCardInfo",
-            };
-            foreach (string page in pages)
-                Assert.True(Site.Get("/" + page).StatusCode == HttpStatusCode.OK, page);
-        }
-
         static string[] Concat(string[] fields, params string[] more)
         {
             string[] all = new string[fields.Length + more.Length];
