@@ -79,7 +79,12 @@ namespace JaldeBex.Tests
                 "/KnowledgeCraddle/Faq", "/KnowledgeCraddle/DocPerformanceMonitoring", "/KnowledgeCraddle/DocProgramMonitoring",
                 "/KnowledgeCraddle/DocGreenfieldDevelopment", "/KnowledgeCraddle/DocProgramAdherance", "/KnowledgeCraddle/DocQualityControl",
                 "/KnowledgeCraddle/DocCreateCRM", "/KnowledgeCraddle/VidAboutTribalBusiness",
-                "/Except/Index"
+                "/TribalStore/MyStore", "/TribalStore/MyOrders", "/TribalStore/MyShippings", "/TribalStore/MyPayments",
+                "/TribalAdmin/Index", "/TribalAdmin/MyStoreWorkstation", "/TribalAdmin/MyStoreCustomers",
+                "/TribalAdmin/MyStoreCustomerDetails", "/TribalAdmin/MyStoreProducts", "/TribalAdmin/MyStoreProductDetails",
+                "/TribalAdmin/MyStoreOrders", "/TribalAdmin/MyStoreOrderDetails", "/TribalAdmin/MyStoreShippings",
+                "/TribalAdmin/MyStoreShippingDetails", "/TribalAdmin/MyStorePayments", "/TribalAdmin/MyStorePaymentDetails",
+                "/TribalBusiness/BusinessProfile", "/Except/Index"
             };
             foreach (string page in pages)
                 Assert.True(Site.Get(page).StatusCode == HttpStatusCode.OK, page);
