@@ -33,12 +33,8 @@ namespace JaldeBex.DTO
         [Display(Name = "Zip")]
         public string ShipZip { get; set; }
         
-        /// <summary>
-        /// The carrier shares the "Location" label and message with the field above, so the two
-        /// look alike in the form.
-        /// </summary>
-        [Required(ErrorMessage = "Please enter a location.")]
-        [Display(Name = "Location")]
+        [Required(ErrorMessage = "Please enter a carrier.")]
+        [Display(Name = "Carrier")]
         public string Carrier { get; set; }
         
         [Required(ErrorMessage = "Please enter name to ship to.")]

@@ -17,7 +17,7 @@ namespace JaldeBex.DTO
         public bool Administration { get; set; }
 
         [Display(Name = "Proceeds Amount 1")]
-        [Range(0, 1000)]
+        [Range(0, 100)]
         public double ProceedsAmount1 { get; set; }
 
         [Display(Name = "Marketing")]

@@ -13,8 +13,7 @@ namespace JaldeBex.Persistence
     public class AssetRepository
     {
         /// <summary>
-        /// Inserts one asset row; any failure is caught and dropped, so the caller cannot tell
-        /// whether the row was saved.
+        /// Inserts one asset row; any failure is passed on to the caller.
         /// </summary>
         public static void AddAsset(AssetDto newAsset){
 
@@ -130,9 +129,8 @@ namespace JaldeBex.Persistence
            }
            catch (Exception e){
 
-           // The message is stored in a local and then discarded, so a failed insert looks the
-           // same as a successful one.
            string error = e.Message;
+           throw;
 
            }
            finally
@@ -149,8 +147,7 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// The argument is never read: the query has no WHERE clause, so the first row the server
-        /// returns is mapped, whatever its owner.
+        /// The first asset row whose AssetNumber is myAset's, or null when there is none.
         /// </summary>
         public static AssetDto GetAAsset(AssetDto myAset)
         {
@@ -173,12 +170,14 @@ namespace JaldeBex.Persistence
                     int id = (int)rdr["AssetId"];
                     string officeNum = rdr["AccountNumber"].ToString();
                     string assnum = rdr["AssetNumber"].ToString();
+                    if (assnum != myAset.AssetNumber)
+                        continue;
                     string seed = rdr["Seed"].ToString();
                     string otype = rdr["OfferType"].ToString();
                     string oname = rdr["OfferName"].ToString();
                     string des = rdr["Description"].ToString();
                     // These direct casts throw InvalidCastException if a column is NULL or its
-                    // stored type differs, and the catch below then turns that into a null return.
+                    // stored type differs, and the catch below passes that on.
                     double price = (double)rdr["Price"];
                     string brand = rdr["ModelorBrand"].ToString();
                     string size = rdr["Size"].ToString();
@@ -187,14 +186,12 @@ namespace JaldeBex.Persistence
                     string warranty = rdr["WarrantyInfo"].ToString();
                     string photoName = rdr["PhotoName"].ToString();
                     int photoSize = (int)rdr["PhotoSize"];
-                    byte[] photoData = (byte[])rdr["PhotoData"];
+                    byte[] photoData = rdr["PhotoData"] as byte[];
                     string photoDate = rdr["PhotoDate"].ToString();
                     string fullImagePath = rdr["FullImagePath"].ToString();
                     string fullThumbPath = rdr["FullThumbPath"].ToString();
                     
 
-                    // PhotoDate is read above but not copied into the DTO, so callers get the DTO
-                    // default for that field.
                     return new AssetDto
                     {
                         AssetID = id,
@@ -213,6 +210,7 @@ namespace JaldeBex.Persistence
                         PhotoName = photoName,
                         PhotoSize = photoSize,
                         PhotoData = photoData,
+                        PhotoDate = photoDate,
                         FullImagePath = fullImagePath,
                         FullThumbPath = fullThumbPath 
                     };
@@ -222,6 +220,7 @@ namespace JaldeBex.Persistence
             catch (Exception exception)
             {
                 var fail = exception.Message;
+                throw;
 
             }
             finally
@@ -232,13 +231,12 @@ namespace JaldeBex.Persistence
                     connection.Close();
             }
 
-            // Reached on an empty table or after any caught error; callers must handle null.
+            // Reached when no row matches; callers must handle null.
             return null;
         }
 
         /// <summary>
-        /// Same query and mapping as GetAAsset: myDetail is never read, and the first row is
-        /// returned regardless of it.
+        /// Same query and mapping as GetAAsset: the first row with myDetail's AssetNumber, or null.
         /// </summary>
         public static AssetDto GetAssetDetail(AssetDto myDetail)
         {
@@ -259,6 +257,8 @@ namespace JaldeBex.Persistence
                     int id = (int)rdr["AssetId"];
                     string officeNum = rdr["AccountNumber"].ToString();
                     string assnum = rdr["AssetNumber"].ToString();
+                    if (assnum != myDetail.AssetNumber)
+                        continue;
                     string seed = rdr["Seed"].ToString();
                     string otype = rdr["OfferType"].ToString();
                     string oname = rdr["OfferName"].ToString();
@@ -271,7 +271,7 @@ namespace JaldeBex.Persistence
                     string warranty = rdr["WarrantyInfo"].ToString();
                     string photoName = rdr["PhotoName"].ToString();
                     int photoSize = (int)rdr["PhotoSize"];
-                    byte[] photoData = (byte[])rdr["PhotoData"];
+                    byte[] photoData = rdr["PhotoData"] as byte[];
                     string photoDate = rdr["PhotoDate"].ToString();
                     string fullImagePath = rdr["FullImagePath"].ToString();
                     string fullThumbPath = rdr["FullThumbPath"].ToString();
@@ -295,6 +295,7 @@ namespace JaldeBex.Persistence
                         PhotoName = photoName,
                         PhotoSize = photoSize,
                         PhotoData = photoData,
+                        PhotoDate = photoDate,
                         FullImagePath = fullImagePath,
                         FullThumbPath = fullThumbPath 
                     };
@@ -304,6 +305,7 @@ namespace JaldeBex.Persistence
             catch (Exception exception)
             {
                 var fail = exception.Message;
+                throw;
 
             }
             finally

@@ -13,8 +13,7 @@ namespace JaldeBex.Persistence
     public class BitePageRepository
     {
         /// <summary>
-        /// Inserts one bitPageSet row; exceptions are swallowed, so a duplicate key or a bad value
-        /// fails silently.
+        /// Inserts one bitPageSet row; exceptions, such as a bad value, are passed on to the caller.
         /// </summary>
         public static void AddSet(BitePageSetDto newSet) {
 
@@ -114,8 +113,8 @@ namespace JaldeBex.Persistence
              }
              catch (Exception e){
 
-                // The message goes nowhere, so callers cannot see insert failures.
                 string error = e.Message;
+                throw;
 
              }
              finally{
@@ -132,8 +131,7 @@ namespace JaldeBex.Persistence
 
 
         /// <summary>
-        /// mySet is ignored: with no filter, the first row of bitPageSet is returned, or null if
-        /// the table is empty or a read fails.
+        /// The first bitPageSet row of mySet's account number, or null when that account has none.
         /// </summary>
         public static BitePageSetDto GetASet(BitePageSetDto mySet) {
 
@@ -152,6 +150,8 @@ namespace JaldeBex.Persistence
                     //Reconstituting results into useful variables.
                     string setId = rdr["BitePageSetId"].ToString();
                     string accNumb = rdr["AccountNumber"].ToString();
+                    if (accNumb != mySet.AccountNumber)
+                        continue;
                     string bitSetStat = rdr["BitePageStatus"].ToString();
                     string rate = rdr["Rating"].ToString();
                     string netStat = rdr["NetworkStatus"].ToString();
@@ -195,6 +195,7 @@ namespace JaldeBex.Persistence
             catch (Exception exception)
             {
                 var fail = exception.Message;
+                throw;
 
             }
             finally
@@ -209,7 +210,7 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// Stores the page description, tagline and up to three keywords; any failure is swallowed.
+        /// Stores the page description, tagline and up to three keywords; any failure is passed on.
         /// </summary>
         public static void AddSeo(BitePageSeoDto newSeo) {
 
@@ -281,9 +282,8 @@ namespace JaldeBex.Persistence
            }
            catch (Exception e){
 
-           // Discarded error message; a failed SEO insert cannot be told apart from a successful
-           // one.
            string error = e.Message;
+           throw;
 
            }
            finally
@@ -297,8 +297,7 @@ namespace JaldeBex.Persistence
         }
         
         /// <summary>
-        /// mySeo is not used in the query, so the first bitPageSeo row comes back regardless of
-        /// account.
+        /// The first bitPageSeo row of mySeo's account number, or null when that account has none.
         /// </summary>
         public static BitePageSeoDto GetASeo(BitePageSeoDto mySeo) {
             
@@ -317,6 +316,8 @@ namespace JaldeBex.Persistence
                     //Reconstituting results into useful variables.
                     string seoId = rdr["BitePageSeoId"].ToString();
                     string accNumb = rdr["AccountNumber"].ToString();
+                    if (accNumb != mySeo.AccountNumber)
+                        continue;
                     string reqNumb = rdr["RequisitionNumber"].ToString();
                     string assetNumb = rdr["AssetNumber"].ToString();
                     string about = rdr["AboutUs"].ToString();
@@ -345,8 +346,8 @@ namespace JaldeBex.Persistence
             }
             catch (Exception exception)
             {
-                // Any read or conversion error ends here and the method returns null.
                 var fail = exception.Message;
+                throw;
 
             }
             finally
@@ -361,7 +362,7 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// Inserts one bitPage row including raw image bytes; errors are caught and dropped.
+        /// Inserts one bitPage row including raw image bytes; errors are passed on to the caller.
         /// </summary>
         public static void AddBit(BitPageDto newBit) {
 
@@ -431,8 +432,8 @@ namespace JaldeBex.Persistence
            }
            catch (Exception e){
 
-           // The failure reason is lost here.
            string error = e.Message;
+           throw;
 
            }
            finally
@@ -495,8 +496,8 @@ namespace JaldeBex.Persistence
             }
             catch (Exception exception)
             {
-                // Any error above ends here and the method returns null.
                 var fail = exception.Message;
+                throw;
 
             }
             finally

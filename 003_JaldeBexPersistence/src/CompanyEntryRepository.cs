@@ -67,9 +67,9 @@ namespace JaldeBex.Persistence
             }
             catch (Exception er)
             {
-                // Any failure (connection, duplicate key, null field) is swallowed here, so the
-                // caller gets no signal that the insert did not happen.
+                // Any failure (connection, duplicate key, null field) goes back to the caller.
                 string error = er.Message;
+                throw;
 
             }
             finally
@@ -81,7 +81,7 @@ namespace JaldeBex.Persistence
       
         /// <summary>
         /// Returns the first companyEntry row whose account number equals acctNumb exactly, or null
-        /// when none matches or the query fails.
+        /// when none matches.
         /// </summary>
         public static CompanyEntryDto GetABusiness(string acctNumb)
         {
@@ -146,9 +146,8 @@ namespace JaldeBex.Persistence
 
             catch (Exception er)
             {
-                // Errors are discarded and the method falls through to return null, the same
-                // result as "not found".
                 string error = er.Message;
+                throw;
 
             }
             finally
@@ -156,14 +155,14 @@ namespace JaldeBex.Persistence
                 myConnection?.Close();
             }
 
-            // Reached both when no row matched and when an exception was caught.
+            // Reached when no row matched.
             return null;
         }
 
 
         /// <summary>
         /// Same lookup as the string overload, keyed on anotherBusiness.AccountNumber; a null
-        /// anotherBusiness throws inside the filter and ends as null.
+        /// anotherBusiness throws inside the filter.
         /// </summary>
         public static CompanyEntryDto GetABusiness(CompanyEntryDto anotherBusiness)
         {
@@ -225,6 +224,7 @@ namespace JaldeBex.Persistence
             catch (Exception er)
             {
                 string error = er.Message;
+                throw;
 
             }
             finally

@@ -69,9 +69,8 @@ namespace JaldeBex.Persistence
             }
             catch (Exception er)
             {
-                // Exceptions are discarded, so a failed insert looks the same to the caller as a
-                // successful one.
                 string error = er.Message;
+                throw;
 
             }
             finally
@@ -82,7 +81,7 @@ namespace JaldeBex.Persistence
 
         /// <summary>
         /// Returns the first companyInfo row whose account number equals anotherInfo.AccountNumber,
-        /// or null when none matches or anything fails.
+        /// or null when none matches.
         /// </summary>
         public static CompanyInfoDto GetACompanyInfo(CompanyInfoDto anotherInfo)
         {
@@ -123,8 +122,7 @@ namespace JaldeBex.Persistence
                     info.Add(newInfo);
                 }
 
-                // Exact ordinal match; a null anotherInfo throws here, which the catch turns into
-                // a null return.
+                // Exact ordinal match; a null anotherInfo throws here.
                 var parsedInfo = info.Where(c => c.AccountNumber == anotherInfo.AccountNumber);
 
                 // Only the first match in reader order is returned; later rows with the same
@@ -150,8 +148,8 @@ namespace JaldeBex.Persistence
 
             catch (Exception er)
             {
-                // Errors are swallowed and the method returns null, the same as "not found".
                 string error = er.Message;
+                throw;
 
             }
             finally
@@ -229,6 +227,7 @@ namespace JaldeBex.Persistence
             catch (Exception er)
             {
                 string error = er.Message;
+                throw;
 
             }
             finally

@@ -58,9 +58,8 @@ namespace JaldeBex.Persistence
             }
             catch (Exception er)
             {
-                // Failures are swallowed, so callers cannot tell whether the customer row was
-                // written.
                 string error = er.Message;
+                throw;
 
             }
             finally

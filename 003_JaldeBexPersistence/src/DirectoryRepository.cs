@@ -76,8 +76,8 @@ namespace JaldeBex.Persistence
             }
             catch (Exception er)
             {
-                // Any failure is swallowed and the listing is silently not added.
                 string error = er.Message;
+                throw;
 
             }
             finally

@@ -50,6 +50,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -89,6 +90,7 @@ namespace JaldeBex.Persistence
                     entity.UserName = dataReader["UserName"].ToString();
                     entity.PassWord = dataReader["PassWord"].ToString();
                     entity.Email = dataReader["Email"].ToString();
+                    entity.AccountStatus = (AccountStatus)Enum.Parse(typeof(AccountStatus), dataReader["AccountStatus"].ToString());
 
                     entities.Add(entity);
 
@@ -103,7 +105,8 @@ namespace JaldeBex.Persistence
                         RequisitionNumber = l.RequisitionNumber,
                         UserName = l.UserName,
                         PassWord = l.PassWord,
-                        Email = l.Email
+                        Email = l.Email,
+                        AccountStatus = l.AccountStatus
                     };
 
                     return gotLogIn; //don't break, just return inside loop
@@ -112,6 +115,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -153,7 +157,7 @@ namespace JaldeBex.Persistence
                     entity.UserName = dataReader["UserName"].ToString();
                     entity.PassWord = dataReader["PassWord"].ToString();
                     entity.Email = dataReader["Email"].ToString();
-                    entity.AccountStatus = AccountStatus.Active;
+                    entity.AccountStatus = (AccountStatus)Enum.Parse(typeof(AccountStatus), dataReader["AccountStatus"].ToString());
 
                     entities.Add(entity);
 
@@ -168,7 +172,8 @@ namespace JaldeBex.Persistence
                         PassWord = l.PassWord,
                         Email = l.Email,
                         AccountNumber = l.AccountNumber,
-                        RequisitionNumber = l.RequisitionNumber
+                        RequisitionNumber = l.RequisitionNumber,
+                        AccountStatus = l.AccountStatus
                     };
 
                     return gotLogIn; //don't break, just return inside loop
@@ -177,6 +182,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {

@@ -42,6 +42,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -94,6 +95,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {

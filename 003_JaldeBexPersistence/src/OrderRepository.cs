@@ -41,6 +41,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -72,7 +73,8 @@ namespace JaldeBex.Persistence
                 myConnection.Open();
                 MySqlDataReader dataReader = command.ExecuteReader();
 
-                while (dataReader.Read())
+                // The foreach below reads every row itself, so the first row is not read here.
+                if (dataReader.HasRows)
                 {
                     List<OrderDto> output = new List<OrderDto>();
 
@@ -80,12 +82,12 @@ namespace JaldeBex.Persistence
                     {
                         OrderDto entity = new OrderDto();
 
-                        string cusId = dataReader["OrderId"].ToString();
-                        string cust_name = dataReader["OrderNumber"].ToString();
-                        string cust_address = dataReader["OrderStatus"].ToString();
-                        string cust_location = dataReader["OrderDate"].ToString();
-                        string cust_zip = dataReader["SubTotal"].ToString();
-                        string cust_poss = dataReader["Tax"].ToString();
+                        entity.OrderID = dataReader["OrderId"].ToString();
+                        entity.OrderNumber = dataReader["OrderNumber"].ToString();
+                        entity.OrderStatus = dataReader["OrderStatus"].ToString();
+                        entity.OrderDate = dataReader["OrderDate"].ToString();
+                        entity.SubTotal = Convert.ToDouble(dataReader["SubTotal"]);
+                        entity.Tax = Convert.ToDouble(dataReader["Tax"]);
 
                         output.Add(entity);
                     }
@@ -118,6 +120,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {

@@ -30,6 +30,16 @@ namespace JaldeBex.Persistence
 
 
                 command.Parameters.AddWithValue("@PaymentId", paymentID);
+                command.Parameters.AddWithValue("@OrderNumber", pay.OrderNumber);
+                command.Parameters.AddWithValue("@CardAddress", pay.CardAddress);
+                command.Parameters.AddWithValue("@CardLocation", pay.CardLocation);
+                command.Parameters.AddWithValue("@CardZip", pay.CardZip);
+                command.Parameters.AddWithValue("@NameOnCard", pay.NameOnCard);
+                command.Parameters.AddWithValue("@CardNumber", pay.CardNumber);
+                command.Parameters.AddWithValue("@Csc", pay.Csc);
+                command.Parameters.AddWithValue("@ExpirationOnCard", pay.ExpirationOnCard);
+                command.Parameters.AddWithValue("@CardType", pay.CardType);
+                command.Parameters.AddWithValue("@CardStatus", pay.CardStatus);
 
                 command.ExecuteNonQuery();
 
@@ -37,6 +47,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {

@@ -60,6 +60,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -105,6 +106,7 @@ namespace JaldeBex.Persistence
                     entity.SubmissionType = dataReader["SubmissionType"].ToString();
                     entity.AssetNumber = dataReader["AssetNumber"].ToString();
                     entity.Seed = dataReader["Seed"].ToString();
+                    entity.PhotoDate = DateTime.Parse(dataReader["PhotoDate"].ToString());
 
                     entity.ImageData = dataReader["ImageData"] as byte[];
                     entity.ImageSize = (int)dataReader["ImageSize"];
@@ -138,6 +140,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {
@@ -183,6 +186,7 @@ namespace JaldeBex.Persistence
                     entity.SubmissionType = dataReader["SubmissionType"].ToString();
                     entity.AssetNumber = dataReader["AssetNumber"].ToString();
                     entity.Seed = dataReader["Seed"].ToString();
+                    entity.PhotoDate = DateTime.Parse(dataReader["PhotoDate"].ToString());
 
                     entity.ImageData = dataReader["ImageData"] as byte[];
                     entity.ImageSize = (int)dataReader["ImageSize"];
@@ -215,6 +219,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string error = ex.Message;
+                throw;
             }
             finally
             {

@@ -11,8 +11,8 @@ namespace JaldeBex.Persistence
     public class SupportRepository
     {
         /// <summary>
-        /// Inserts one support request built from the DTO's ten fields. Any exception is caught
-        /// here, so the method returns normally whether or not a row was written.
+        /// Inserts one support request built from the DTO's ten fields. Any exception is passed on
+        /// to the caller.
         /// </summary>
         public static void AddSupport(SupportDto sup)
         {
@@ -33,7 +33,7 @@ namespace JaldeBex.Persistence
             {
 
                 // The connection is created inside the try so a bad connection string or a failed
-                // Open is caught like any other error.
+                // Open is handled like any other error.
                 conn = new MySqlConnection(connectionString);
                 conn.Open();
                 MySqlCommand cmd = new MySqlCommand
@@ -58,8 +58,8 @@ namespace JaldeBex.Persistence
             }
             catch(Exception ex)
             {
-                // Only the message is kept. Nothing is rethrown or returned to the caller.
                 string x = ex.Message;
+                throw;
             }
             finally
             {
@@ -74,7 +74,7 @@ namespace JaldeBex.Persistence
 
         /// <summary>
         /// Returns a DTO from the first row the query yields. It returns null when the table is
-        /// empty or when any step throws.
+        /// empty.
         /// </summary>
         public static SupportDto GetCurrentSupport(SupportDto sup)
         {
@@ -117,6 +117,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                string x = ex.Message;
+               throw;
             }
             finally
             {

@@ -43,6 +43,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {

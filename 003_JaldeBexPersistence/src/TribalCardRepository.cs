@@ -38,6 +38,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {
@@ -77,6 +78,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {

@@ -39,6 +39,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {

@@ -9,7 +9,7 @@ namespace JaldeBex.Persistence
     {
         /// <summary>
         /// Inserts one row into webEntry from the DTO. OnLine is bound as a bool. Any exception is
-        /// caught, so the method returns normally whether or not the row was written.
+        /// passed on to the caller.
         /// </summary>
         public static void AddWeb(WebEntryDto newWeb)
         {
@@ -53,8 +53,8 @@ namespace JaldeBex.Persistence
             }
                 catch (Exception ex)
             {
-                // Only the message is kept. The caller gets no sign of failure.
                 string x = ex.Message;
+                throw;
             }
             finally
             {
@@ -68,8 +68,8 @@ namespace JaldeBex.Persistence
         }
 
         /// <summary>
-        /// Returns a WebEntryDto from the first webEntry row, or null when the table is empty or
-        /// any step throws.
+        /// Returns a WebEntryDto from the first webEntry row of anotherWeb's account number, or null
+        /// when that account has none.
         /// </summary>
         public static WebEntryDto GetAWeb(WebEntryDto anotherWeb)
         {
@@ -77,8 +77,8 @@ namespace JaldeBex.Persistence
 
             MySqlCommand SelectAll = myconn.CreateCommand();
 
-            // There is no filter or ordering, so the row returned depends on the server's scan
-            // order.
+            // There is no ordering, so of an account's rows the one returned depends on the
+            // server's scan order.
             SelectAll.CommandText = "SELECT * FROM webEntry";
 
             try
@@ -93,19 +93,21 @@ namespace JaldeBex.Persistence
                     // string.
                     string webId = dr["WebEntryId"].ToString();
                     string accountNumber = dr["AccountNumber"].ToString();
+                    if (accountNumber != anotherWeb.AccountNumber)
+                        continue;
                     string RN = dr["RequisitionNumber"].ToString();
                     string an = dr["AssetNumber"].ToString();
                     string webname = dr["WebsiteName"].ToString();
                     string webaddy = dr["WebsiteAddress"].ToString();
                     // The direct cast throws if OnLine is DBNull or not a boxed bool. That throw
-                    // lands in the catch, and the method returns null.
+                    // goes on to the caller.
                     bool online = (bool)dr["OnLine"];
 
                     
 
                         // The first row ends the loop. The finally block closes the connection
                         // and, with it, the reader.
-                        return new WebEntryDto{ WebEntryID = webId, AccountNumber = accountNumber, RequisitionNumber = RN, OnLine = online, WebsiteName = webname, WebsiteAddress = webaddy };
+                        return new WebEntryDto{ WebEntryID = webId, AccountNumber = accountNumber, RequisitionNumber = RN, AssetNumber = an, OnLine = online, WebsiteName = webname, WebsiteAddress = webaddy };
                     
                 }
 
@@ -113,6 +115,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {
@@ -127,7 +130,7 @@ namespace JaldeBex.Persistence
 
         /// <summary>
         /// Reads webEntry with the same query and mapping as the overload above. It gives the first
-        /// row, or null when the table is empty or on any error.
+        /// row of acctNumb, or null when that account has none.
         /// </summary>
         public static WebEntryDto GetAWeb(string acctNumb)
         {
@@ -147,16 +150,18 @@ namespace JaldeBex.Persistence
                 {
                     string webId = dr["WebEntryId"].ToString();
                     string accountNumber = dr["AccountNumber"].ToString();
+                    if (accountNumber != acctNumb)
+                        continue;
                     string RN = dr["RequisitionNumber"].ToString();
                     string an = dr["AssetNumber"].ToString();
                     string webname = dr["WebsiteName"].ToString();
                     string webaddy = dr["WebsiteAddress"].ToString();
-                    // A NULL or non-bool OnLine value throws here, and the method returns null.
+                    // A NULL or non-bool OnLine value throws here, and the caller gets the error.
                     bool online = (bool)dr["OnLine"];
 
                     // Returning on the first row leaves any further rows unread. Closing the
                     // connection in finally also closes the reader.
-                    return new WebEntryDto { WebEntryID = webId, AccountNumber = accountNumber, RequisitionNumber = RN, OnLine = online, WebsiteName = webname, WebsiteAddress = webaddy };
+                    return new WebEntryDto { WebEntryID = webId, AccountNumber = accountNumber, RequisitionNumber = RN, AssetNumber = an, OnLine = online, WebsiteName = webname, WebsiteAddress = webaddy };
 
                 }
 
@@ -164,6 +169,7 @@ namespace JaldeBex.Persistence
             catch (Exception ex)
             {
                 string x = ex.Message;
+                throw;
             }
             finally
             {

@@ -68,6 +68,11 @@ namespace FenveLor.Presentation.Controllers
         public ActionResult BannerSubmission(HttpPostedFileBase myFile, PhotoDto banner, string accountNumber)
         {
             LogInDto dto = LogInManager.GetMyAccount(accountNumber);
+            if (myFile == null)
+            {
+                base.ViewBag.Message = "Please choose an image file";
+                return View(banner);
+            }
             string fileName = Path.GetFileName(myFile.FileName);
             string extension = Path.GetExtension(myFile.FileName);
             int contentLength = myFile.ContentLength;
@@ -81,7 +86,8 @@ namespace FenveLor.Presentation.Controllers
             photo = WebImage.GetImageFromRequest();
             if (photo != null)
             {
-                newFileName = Path.GetFileName(photo.FileName);
+                // A new name per upload keeps one account's banner from replacing another's.
+                newFileName = Guid.NewGuid().ToString("N") + Path.GetExtension(photo.FileName);
                 fileRelativePath = "/ProductImages/" + newFileName;
                 photo.Resize(0xe1, 100);
                 photo.Save("~\\" + fileRelativePath, null, true);
@@ -106,7 +112,7 @@ namespace FenveLor.Presentation.Controllers
                 PhotoDto photoSub = dto2;
                 PhotoManager.AddPhotoSubmission(photoSub);
             }
-            base.ViewBag.Message = "Thank-You for your submission";
+            base.TempData["Message"] = "Thank-You for your submission";
             return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = banner.AccountNumber });
         }
 

@@ -88,6 +88,7 @@ namespace FenveLor.Presentation.Controllers
             catch(Exception ex)
             {
                 string message = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
           
             return RedirectToRoute(new { controller = "Membership", action = "MemberConfirmation", id = membershipSignUP.MemberShipID,  accountNumber = membershipSignUP.AccountNumber});
@@ -150,6 +151,7 @@ namespace FenveLor.Presentation.Controllers
             catch(Exception ex)
             {
                 string message = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "ProfilePhoto", action = "PhotoSubmission",id = insertProfile.MemberProfileID, accountNumber = insertProfile.AccountNumber});

@@ -105,13 +105,13 @@ namespace FenveLor.Presentation.Controllers
 
             try
             {
-                sendEmail("My Message");
+                sendEmail("Support has been requested from a client. Ticket " + supp.SupportID + ": " + supp.Problem);
                 SupportManager.AddSupport(supp);
                 return RedirectToRoute(new { controller = "MyTechSupport", action = "SupportConfirmation", ticketNumber = supp.SupportID });
             }
             catch
             {
-                return View();
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
         }
 
@@ -119,7 +119,7 @@ namespace FenveLor.Presentation.Controllers
         {
             MailMessage mail = new MailMessage("helpdesk@mail.example", "helpdesk@mail.example");
             mail.Subject = "Support Request";
-            mail.Body = "Support has been requested from a client";
+            mail.Body = emailBody;
 
             SmtpClient smtp = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"], int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]));
             smtp.Credentials = new NetworkCredential
@@ -149,8 +149,7 @@ namespace FenveLor.Presentation.Controllers
         private string createATicketNumber()
         {
             var ticket = new Random();
-            ticket.Next(59864343, 87395235);
-            int holdingNumber = ticket.Next();
+            int holdingNumber = ticket.Next(59864343, 87395235);
             int randomNumberIs = int.Parse(holdingNumber.ToString());
             string returnThisNumber = String.Format("{0: 00000000}", randomNumberIs);
             return returnThisNumber;

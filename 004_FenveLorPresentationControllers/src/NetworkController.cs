@@ -173,6 +173,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 string ss = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
 
             }
            

@@ -312,10 +312,10 @@ namespace FenveLor.Presentation.Controllers
         {
              
 
-            // Copies the posted customer fields, but CustomerID is not copied, so the id passed to
-            // the Card step is the new CustomerDto's starting value.
+            // Copies the posted customer fields; CustomerID is the id passed to the Card step.
             CustomerDto oDto = new CustomerDto();
             {
+                oDto.CustomerID = cust.CustomerID;
                 oDto.FirstName = cust.FirstName;
                 oDto.LastName = cust.LastName;
                 oDto.Address = cust.Address;
@@ -377,8 +377,7 @@ namespace FenveLor.Presentation.Controllers
         {
 
 
-            // Card number and security code are copied into a local that is dropped once the
-            // redirect is built; the Shipping step only receives CardID.
+            // The card details are stored as a payment; the Shipping step only receives CardID.
             CardDto oDto = new CardDto();
             {
                 oDto.CardID = myCard.CardID;
@@ -392,6 +391,7 @@ namespace FenveLor.Presentation.Controllers
                 oDto.CardType = myCard.CardType;
                 
             }
+            PaymentManager.AddPayment(new PaymentDto { PaymentID = oDto.CardID, CardAddress = oDto.CardAddress, CardLocation = oDto.CardLocation, CardZip = oDto.CardZip, NameOnCard = oDto.NameOnCard, CardNumber = oDto.CardNumber, Csc = oDto.Csc, ExpirationOnCard = oDto.ExpirationOnCard, CardType = oDto.CardType });
             try
             {
                 return RedirectToRoute(new { controller = "Order", action = "Shipping", id = oDto.CardID });

@@ -45,9 +45,16 @@ namespace FenveLor.Presentation.Controllers
         [HttpPost]
         public ActionResult PhotoSubmission(HttpPostedFileBase file, PhotoDto prof, Guid? id, string accountNumber)
         {
-            // Save data to database also
+            if (file == null)
+            {
+                ViewBag.Message = "Please choose an image file";
+                return View(prof);
+            }
+
+            // Save data to database also; a new name per upload keeps one account's file from
+            // replacing another's.
             var fileName = Path.GetFileName(file.FileName);
-            var path = Path.Combine(Server.MapPath("~/ProfileImage"), fileName);
+            var path = Path.Combine(Server.MapPath("~/ProfileImage"), Guid.NewGuid().ToString("N") + Path.GetExtension(fileName));
             PhotoDto photoModel = new PhotoDto();
             photoModel.PhotoID = "TestId";
             photoModel.AccountNumber = accountNumber;
@@ -60,13 +67,19 @@ namespace FenveLor.Presentation.Controllers
                     file.SaveAs(path);
                     PhotoManager.AddPhotoSubmission(photoModel);
                 }
+                else
+                {
+                    ViewBag.Message = "Please choose an image file";
+                    return View(prof);
+                }
             }
             catch (Exception ex)
             {
                 string exceptionMessage = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "GeneralError" });
             }
 
-            ViewBag.Message = "Thank-You for your submission";
+            TempData["Message"] = "Thank-You for your submission";
             return RedirectToRoute(new { controller = "TribalBusiness", action = "BusinessAccount", id = photoModel.PhotoID, accountNumber = photoModel.AccountNumber });
         }
     }

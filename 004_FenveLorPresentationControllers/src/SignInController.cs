@@ -152,9 +152,10 @@ namespace FenveLor.Presentation.Controllers
             CompanyEntryDto entry = CompanyEntryManager.GetABusiness(splash.AccountNumber);
                 SplashDto splashDto = new SplashDto();
                 splashDto.AccountNumber=accountNumber;
-                splashDto.CompanyName=entry.CompanyName;
-                splashDto.Address=entry.Address;
-                splashDto.Location=entry.Location;
+                // An account that has not entered its business yet has no entry.
+                splashDto.CompanyName=entry?.CompanyName;
+                splashDto.Address=entry?.Address;
+                splashDto.Location=entry?.Location;
                 splashDto.MyProfile = splashDto.MyProfile;
                 splashDto.MyPage=splashDto.MyPage;
             return View(splashDto);
@@ -267,6 +268,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 string errors = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
             return RedirectToRoute(new { controller = "SignIn", action = "CompanyInfo", accountNumber = entry_.AccountNumber });
         }
@@ -340,6 +342,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 string errors = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
             return RedirectToRoute(new { controller = "SignIn", action = "DirectoryPhoto", accountNumber = info_.AccountNumber });
         }
@@ -363,6 +366,12 @@ namespace FenveLor.Presentation.Controllers
         {
 
             LogInDto params_ = LogInManager.GetMyAccount(accountNumber);
+
+            // The photo is optional: with no file chosen the sign-up goes on without one.
+            if (myFile == null)
+            {
+                return RedirectToRoute(new { controller = "TribalBusiness", action = "BitPageSeo", accountNumber });
+            }
 
                 string fileName = System.IO.Path.GetFileName(myFile.FileName.ToString());
                 string ext = System.IO.Path.GetExtension(myFile.FileName.ToString());
@@ -421,7 +430,7 @@ namespace FenveLor.Presentation.Controllers
                 
 
             }
-            ViewBag.Message = "Thank-You for your submission"; 
+            TempData["Message"] = "Thank-You for your submission";
             return RedirectToRoute(new { controller = "TribalBusiness", action = "BitPageSeo", accountNumber });
         }
 

@@ -145,6 +145,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception e)
             {
                 string mess = e.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "TribalBusiness", action = "BitPageSeo", AccountNumber = accountNumber });
@@ -192,6 +193,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception e)
             {
                 string mess = e.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "TribalBusiness", action = "BitPageSet", AccountNumber = accountNumber });
@@ -250,6 +252,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception e)
             {
                 string mess = e.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "TribalBusiness", action = "CreateBitPage", AccountNumber = accountNumber });
@@ -278,8 +281,9 @@ namespace FenveLor.Presentation.Controllers
             bitePage.BitPageID = compDto.CompanyEntryID;
             bitePage.AccountNumber = compDto.AccountNumber;
             bitePage.RequisitionNumber = compDto.RequisitionNumber;
-            bitePage.ImageData = photoDto.ImageData;
-            bitePage.BusinessImage = photoDto.FullImagePath;
+            // The directory photo is optional, so an account may have none.
+            bitePage.ImageData = photoDto?.ImageData;
+            bitePage.BusinessImage = photoDto?.FullImagePath;
             bitePage.BusinessName = compDto.CompanyName;
             bitePage.BusinessHours = infoDto.BusinessHours;
             bitePage.BusinessDays = infoDto.BusinessDays;
@@ -293,6 +297,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception e)
             {
                 string mess = e.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "TribalBusiness", action = "MyBusinessWorkstation", AccountNumber = accountNumber });

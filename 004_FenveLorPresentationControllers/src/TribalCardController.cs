@@ -108,6 +108,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 var eString = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "Home", action = "Index" });
@@ -143,6 +144,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 var eString = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "Home", action = "Index" });

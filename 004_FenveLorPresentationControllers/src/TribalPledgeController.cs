@@ -39,6 +39,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 var eString = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "TribalBusiness", action = "MyBusinessWorkstation", id = pleger.TribalPledgeID, accountNumber = pleger.AccountNumber });

@@ -185,6 +185,7 @@ namespace FenveLor.Presentation.Controllers
             catch (Exception ex)
             {
                 var eString = ex.Message;
+                return RedirectToRoute(new { controller = "Errors", action = "DatabaseError" });
             }
 
             return RedirectToRoute(new { controller = "Home", action = "Index" });

@@ -1,5 +1,7 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using JaldeBex.Domain.Managers;
+using JaldeBex.DTO;
 using Xunit;
 
 namespace JaldeBex.Tests
@@ -64,11 +66,20 @@ namespace JaldeBex.Tests
         {
             string found = Search("/Professionals/ProfessionalSearch", "/Professionals/ProfessionalSearchResult", "SearchType", "Realtor", "Location", "Chicago,IL");
             Assert.Contains("Dana Hill", found);
+            Assert.Contains("Kim Vale", Search("/Professionals/ProfessionalSearch", "/Professionals/ProfessionalSearchResult", "SearchType", "HVAC Tech", "Location", "Los Angeles,CA"));
+            Assert.Contains("Max Ford", Search("/Professionals/ProfessionalSearch", "/Professionals/ProfessionalSearchResult", "SearchType", "Flooring Contractor", "Location", "Dallas,Tx"));
             string missed = Search("/Professionals/ProfessionalSearch", "/Professionals/ProfessionalSearchResult", "SearchType", "Realtor", "Location", "Houston,TX");
             Assert.Contains("/Professionals/ProfessionalNotFound", missed);
 
             Assert.Equal(6, Links(Site.Body(Site.Get("/Professionals/AllProfessionals")), "/Professionals/ProfessionalDetail?profNumber="));
             Assert.Contains("Pat Lane", Site.Body(Site.Get("/Professionals/ProfessionalDetail?profNumber=5")));
+
+            // The list, the detail and the search by type name each professional's type alike.
+            foreach (ProfessionalDto p in ProfessionalManager.GetManualProfessionals())
+            {
+                Assert.Equal(p.ProfessionalType, ProfessionalManager.GetAManualProfessional(p).ProfessionalType);
+                Assert.Contains(ProfessionalManager.GetProfessionalByType(p), q => q.ProfessionalNumber == p.ProfessionalNumber);
+            }
         }
 
         [Fact]

@@ -21,6 +21,11 @@ namespace JaldeBex.Tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.Equal("/Membership/MemberConfirmation/TestId?accountNumber=" + account, Site.Location(response));
             Assert.Equal("Lee", Site.Value("membership", "accountNumber", account, "lastName"));
+
+            // A zip too long to store ends on the database error page, not the confirmation.
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/Membership/MemberSignUp?accountNumber=" + account,
+                "FirstName", "Ann", "LastName", "Long", "Zip", "75001-0000-0000-0000")));
+            Assert.Equal(1, Site.Count("membership", "accountNumber", account));
         }
 
         [Fact]
@@ -33,6 +38,10 @@ namespace JaldeBex.Tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.Equal("/ProfilePhoto/PhotoSubmission/TestId?accountNumber=" + account, Site.Location(response));
             Assert.Equal("Housing", Site.Value("memberProfile", "accountNumber", account, "memberFocus"));
+
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/Membership/MemberProfile?accountNumber=" + account,
+                "ScreenName", new string('a', 300), "MemberFocus", "Housing")));
+            Assert.Equal(1, Site.Count("memberProfile", "accountNumber", account));
         }
 
         [Fact]
@@ -73,10 +82,15 @@ namespace JaldeBex.Tests
             LogInManager.AddLogIn(new LogInDto { LogInID = "TestId", AccountNumber = account, RequisitionNumber = "R1", UserName = "banner", PassWord = "secret1", Email = "b@mail.example", AccountStatus = AccountStatus.New });
             Assert.Contains("value=\"" + account + "\"", Site.Body(Site.Get("/Marketing/BannerSubmission?accountNumber=" + account)));
 
+            Assert.Contains("Please choose an image file", Site.Body(Site.Post("/Marketing/BannerSubmission?accountNumber=" + account, "AccountNumber", account)));
             var response = Site.PostFile("/Marketing/BannerSubmission?accountNumber=" + account, "myFile", "AccountNumber", account);
 
             Assert.Equal("/Open/Open?accountNumber=" + account, Site.Location(response));
             Assert.Equal("Banner", Site.Value("photoAsset", "accountNumber", account, "submissionType"));
+            // Another upload of the same file name gets its own file.
+            Site.PostFile("/Marketing/BannerSubmission?accountNumber=" + account, "myFile", "AccountNumber", account);
+            Assert.Equal(2, Site.Count("photoAsset", "accountNumber", account));
+            Assert.Equal("2", Site.Value("photoAsset", "accountNumber", account, "COUNT(DISTINCT fullImagePath)"));
             Assert.Equal(HttpStatusCode.OK, Site.Get(Site.Value("photoAsset", "accountNumber", account, "fullImagePath")).StatusCode);
             Assert.Equal(HttpStatusCode.OK, Site.Get(Site.Value("photoAsset", "accountNumber", account, "fullThumbPath")).StatusCode);
         }
@@ -92,6 +106,8 @@ namespace JaldeBex.Tests
             Assert.Equal("/", Site.Location(response));
             Assert.Contains("<h1>Listings</h1>", Site.Body(Site.Get("/")));
             Assert.Equal("Retailer", Site.Value("network", "accountNumber", account, "chainPosition"));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/Network/NetWork?accountNumber=" + account,
+                "AccountNumber", account, "Need", new string('n', 300))));
         }
 
         [Fact]

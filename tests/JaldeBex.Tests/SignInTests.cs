@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using JaldeBex.Domain.Managers;
 using JaldeBex.DTO;
+using JaldeBex.DTO.Enums;
 using Xunit;
 
 namespace JaldeBex.Tests
@@ -60,6 +61,11 @@ namespace JaldeBex.Tests
             Assert.Equal(1, Site.Count("logIn", "accountNumber", account));
             Assert.Equal("newmember", Site.Value("logIn", "accountNumber", account, "userName"));
             Assert.Equal("New", Site.Value("logIn", "accountNumber", account, "accountStatus"));
+
+            // The lookup gives the stored status.
+            string closed = Site.Unique();
+            LogInManager.AddLogIn(new LogInDto { LogInID = "TestId", AccountNumber = closed, UserName = "closed", AccountStatus = AccountStatus.Closed });
+            Assert.Equal(AccountStatus.Closed, LogInManager.GetMyAccount(closed).AccountStatus);
         }
 
         [Fact]
@@ -90,6 +96,16 @@ namespace JaldeBex.Tests
             Assert.Equal("Acme Sign-up", Site.Value("companyEntry", "accountNumber", account, "companyName"));
             Assert.Equal("ann@acme.example", Site.Value("companyInfo", "accountNumber", account, "contactPersonEmail"));
 
+            // A zip or phone too long to store ends on the database error page, not the next step.
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/SignIn/CompanyEntry?accountNumber=" + account,
+                "AccountNumber", account, "CompanyName", "Too Long", "Zip", "75001-0000-0000-0000")));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/SignIn/CompanyInfo?accountNumber=" + account,
+                "AccountNumber", account, "ContactPersonPhone", "555-987-6543 ext 1234567890 or 1234567890")));
+            Assert.Equal(1, Site.Count("companyEntry", "accountNumber", account));
+
+            // The photo is optional: with no file the sign-up goes on.
+            Assert.Equal("/TribalBusiness/BitPageSeo?accountNumber=" + account,
+                Site.Location(Site.Post("/SignIn/DirectoryPhoto?accountNumber=" + account, "AccountNumber", account)));
             Assert.Equal(HttpStatusCode.OK, Site.Get("/SignIn/DirectoryPhoto?accountNumber=" + account).StatusCode);
             var upload = Site.PostFile("/SignIn/DirectoryPhoto?accountNumber=" + account, "myFile", "AccountNumber", account);
             Assert.Equal("/TribalBusiness/BitPageSeo?accountNumber=" + account, Site.Location(upload));
@@ -101,6 +117,7 @@ namespace JaldeBex.Tests
             Assert.StartsWith("/ProductImages/Thumbs/", thumb);
             Assert.True(File.Exists(SiteFolder() + image), image);
             Assert.True(File.Exists(SiteFolder() + thumb), thumb);
+            Assert.NotEqual(default(DateTime), PhotoManager.GetAPhotoSubmission(account).PhotoDate);
         }
 
         [Fact]
@@ -111,6 +128,7 @@ namespace JaldeBex.Tests
             string splash = "/SignIn/Splash?accountNumber=" + account;
 
             Assert.Contains("Splash Works", Site.Body(Site.Get(splash)));
+            Assert.Equal(HttpStatusCode.OK, Site.Get("/SignIn/Splash?accountNumber=" + CreateAccount("no entry")).StatusCode);
             var none = Site.Post(splash, "AccountNumber", account);
             Assert.Equal(HttpStatusCode.OK, none.StatusCode);
             Assert.Contains("Please make a Selection", Site.Body(none));
@@ -131,16 +149,27 @@ namespace JaldeBex.Tests
         [Fact]
         public void ProfilePhotoSavesTheFileAndARowThatTheLookupsFind()
         {
-            string account = CreateAccount("profile");
-            string saved = Path.Combine(SiteFolder(), "ProfileImage", "test.png");
-            File.Delete(saved);
+            string account = CreateAccount("profile"), other = CreateAccount("profile2");
+            string form = "/ProfilePhoto/PhotoSubmission?accountNumber=" + account;
 
-            Assert.Equal(HttpStatusCode.OK, Site.Get("/ProfilePhoto/PhotoSubmission?accountNumber=" + account).StatusCode);
-            var upload = Site.PostFile("/ProfilePhoto/PhotoSubmission?accountNumber=" + account, "file", "AccountNumber", account);
+            // No file, or a file that is not an image, shows the form again and stores nothing.
+            Assert.Contains("Please choose an image file", Site.Body(Site.Post(form, "AccountNumber", account)));
+            Assert.Contains("Please choose an image file", Site.Body(Site.PostFileNamed(form, "file", "notes.txt", "AccountNumber", account)));
+            Assert.Equal(0, Site.Count("photoAsset", "accountNumber", account));
+
+            Assert.Equal(HttpStatusCode.OK, Site.Get(form).StatusCode);
+            var upload = Site.PostFile(form, "file", "AccountNumber", account);
             Assert.Equal("/TribalBusiness/BusinessAccount/TestId?accountNumber=" + account, Site.Location(upload));
-            Assert.True(File.Exists(saved));
             Assert.Equal(1, Site.Count("photoAsset", "accountNumber", account));
-            Assert.Equal(saved, Site.Value("photoAsset", "accountNumber", account, "fullImagePath"));
+            string saved = Site.Value("photoAsset", "accountNumber", account, "fullImagePath");
+            Assert.StartsWith(Path.Combine(SiteFolder(), "ProfileImage"), saved);
+            Assert.True(File.Exists(saved));
+
+            // Another account's file of the same name is saved beside it, not over it.
+            Site.PostFile("/ProfilePhoto/PhotoSubmission?accountNumber=" + other, "file", "AccountNumber", other);
+            string otherSaved = Site.Value("photoAsset", "accountNumber", other, "fullImagePath");
+            Assert.NotEqual(saved, otherSaved);
+            Assert.True(File.Exists(saved) && File.Exists(otherSaved));
 
             // The row has no image data; both lookups still find it.
             Assert.Equal("TestId", PhotoManager.GetAPhotoSubmission(account).PhotoID);

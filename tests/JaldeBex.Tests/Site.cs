@@ -38,12 +38,18 @@ namespace JaldeBex.Tests
 
         public static HttpResponseMessage PostFile(string path, string fileField, params string[] nameValues)
         {
+            return PostFileNamed(path, fileField, "test.png", nameValues);
+        }
+
+        /// <summary>As PostFile, with the PNG sent under the given file name.</summary>
+        public static HttpResponseMessage PostFileNamed(string path, string fileField, string fileName, params string[] nameValues)
+        {
             var content = new MultipartFormDataContent();
             for (int i = 0; i < nameValues.Length; i += 2)
                 content.Add(new StringContent(nameValues[i + 1]), nameValues[i]);
             var file = new ByteArrayContent(Png);
             file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("image/png");
-            content.Add(file, fileField, "test.png");
+            content.Add(file, fileField, fileName);
             return client.PostAsync(path, content).Result;
         }
 

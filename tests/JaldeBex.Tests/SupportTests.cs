@@ -28,6 +28,11 @@ namespace JaldeBex.Tests
             Assert.Equal("The screen stays dark after boot.", Site.Value("supportRequest", "firstName", name, "problem"));
             Assert.Contains(ticket.Trim(), Site.Body(Site.Get(location)));
             Assert.True(Site.Mail().Count(m => m.Contains("Subject: Support Request")) > mailBefore);
+            Assert.Contains(Site.Mail(), m => m.Contains("Ticket " + ticket) && m.Contains("The screen stays dark after boot."));
+
+            // A phone number too long to store ends on the database error page.
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/MyTechSupport/MySupport", "FirstName", name,
+                "ContactPhone", "555-123-4567 ext 1234567890 or 1234567890", "Problem", "Too long")));
         }
 
         [Fact]
@@ -44,6 +49,8 @@ namespace JaldeBex.Tests
             Assert.Equal(1, Site.Count("tribalPledge", "accountNumber", account));
             Assert.Equal("1250.5", Site.Value("tribalPledge", "accountNumber", account, "pledgeTotal"));
             Assert.Equal("12/14/2026", Site.Value("tribalPledge", "accountNumber", account, "datePledgeSet"));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/TribalPledge/Pledge?accountNumber=" + account,
+                "AccountNumber", account + account + account + account, "PledgeAmount", "250", "DatePledgeSet", "12/14/2026")));
         }
 
         [Fact]
@@ -60,6 +67,8 @@ namespace JaldeBex.Tests
             Assert.Contains("<h1>Listings</h1>", Site.Body(Site.Get("/")));
             Assert.Equal(1, Site.Count("tribalSourcing", "accountNumber", account));
             Assert.Equal("Chile", Site.Value("tribalSourcing", "accountNumber", account, "countryOfOrigin"));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/TribalSourcing/Sourcing?accountNumber=" + account,
+                "AccountNumber", account, "PurchaserType", "Retailer", "CountryOfOrigin", new string('c', 300))));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace JaldeBex.Tests
                 new[] { "BitPageSet", "bitPageSet", "BusinessType", "Grocer", "BitPageUrl", "page", "State", "Texas", "Placement", "Top" },
             };
             string[] next = { "BitPageSeo", "BitPageSet", "CreateBitPage" };
+            string[] longField = { "WebsiteName", "TagLine", "BusinessType" };
             for (int i = 0; i < steps.Length; i++)
             {
                 string url = "/TribalBusiness/" + steps[i][0] + q;
@@ -36,6 +37,13 @@ namespace JaldeBex.Tests
                 var refused = Site.Post(url, Concat(fields, "Consent", "false"));
                 Assert.Equal(HttpStatusCode.OK, refused.StatusCode);
                 Assert.Contains("Please Consent", Site.Body(refused));
+                Assert.Equal(0, Site.Count(steps[i][1], "accountNumber", account));
+
+                // A value too long to store ends on the database error page, not the next step.
+                string[] tooLong = (string[])fields.Clone();
+                tooLong[Array.IndexOf(tooLong, longField[i]) + 1] = new string('9', 600);
+                var failed = Site.Post(url, Concat(tooLong, "Consent", "true", "Consent", "false"));
+                Assert.Equal("/Errors/DatabaseError", Site.Location(failed));
                 Assert.Equal(0, Site.Count(steps[i][1], "accountNumber", account));
 
                 var stored = Site.Post(url, Concat(fields, "Consent", "true", "Consent", "false"));
@@ -75,12 +83,38 @@ namespace JaldeBex.Tests
             Assert.Equal("/", Site.Location(holder));
             Assert.Contains("Directory search", Site.Body(Site.Get("/")));
             Assert.Equal("Holder", Site.Value("tribalCard", "accountNumber", account, "lastName"));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/TribalCard/TribalCardInfo", "NameOnCard", account, "CardType", "Credit",
+                "CardNumber", "4111 1111 1111 1111 0000 0000 0000 0000", "Csc", "123")));
+            Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/TribalCard/TribalCard?accountNumber=" + account,
+                "FirstName", "Card", "LastName", "Holder", "Zip", "78704-0000-0000-0000")));
 
             var info = Site.Post("/TribalCard/TribalCardInfo", "NameOnCard", account, "CardType", "Credit", "CardNumber", "4111111111111111",
                 "Csc", "123", "Balance", "10.5", "PurchaseAmount", "20", "Points", "7", "ExpirationOnCard", "12/31/2028");
             Assert.Equal("/", Site.Location(info));
             Assert.Equal("123", Site.Value("tribalCardInfo", "nameOnCard", account, "csc"));
             Assert.Equal("12/31/2028", Site.Value("tribalCardInfo", "nameOnCard", account, "expirationOnCard"));
+        }
+
+        [Fact]
+        public void LookupsByAccountFindThatAccountsRow()
+        {
+            // Rows of another account are stored first, so a lookup that ignores its argument finds them.
+            string other = Site.Unique(), account = Site.Unique();
+            foreach (string a in new[] { other, account })
+            {
+                BitePageManager.AddSet(new BitePageSetDto { BitePageSetID = "TestId", AccountNumber = a, BitPageUrl = "url" + a });
+                BitePageManager.AddSeo(new BitePageSeoDto { BitePageSeoID = "TestId", AccountNumber = a, TagLine = "tag" + a });
+                WebEntryManager.AddWeb(new WebEntryDto { WebEntryID = "TestId", AccountNumber = a, AssetNumber = "asset" + a, WebsiteName = "site" + a });
+                AssetManager.AddAsset(new AssetDto { AssetID = 1, AccountNumber = a, AssetNumber = "asset" + a, OfferName = "offer" + a, PhotoDate = "12/14/2026" });
+            }
+
+            Assert.Equal("url" + account, BitePageManager.GetASet(new BitePageSetDto { AccountNumber = account }).BitPageUrl);
+            Assert.Equal("tag" + account, BitePageManager.GetASeo(new BitePageSeoDto { AccountNumber = account }).TagLine);
+            Assert.Equal("asset" + account, WebEntryManager.GetAWeb(account).AssetNumber);
+            Assert.Equal("site" + account, WebEntryManager.GetAWeb(new WebEntryDto { AccountNumber = account }).WebsiteName);
+            AssetDto asset = AssetManager.GetAssetDetail(new AssetDto { AssetNumber = "asset" + account });
+            Assert.Equal("offer" + account, asset.OfferName);
+            Assert.Equal("12/14/2026", asset.PhotoDate);
         }
 
         static string[] Concat(string[] fields, params string[] more)

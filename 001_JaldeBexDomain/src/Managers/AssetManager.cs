@@ -152,8 +152,6 @@ namespace JaldeBex.Domain.Managers
             var prods = new List<OrderItemDto>();
             foreach (var prod in results)
             {
-                // ItemImage is not copied, so the items returned have no image path even though
-                // the sample list has one.
                 var product = new OrderItemDto
                 {
                     OrderItemID = prod.OrderItemID,
@@ -161,7 +159,8 @@ namespace JaldeBex.Domain.Managers
                     ItemNumber = prod.ItemNumber,
                     OrderItem = prod.OrderItem,
                     PricePerItem = prod.PricePerItem,
-                    Quantity = prod.Quantity
+                    Quantity = prod.Quantity,
+                    ItemImage = prod.ItemImage
                 };
                 prods.Add(product);
             }

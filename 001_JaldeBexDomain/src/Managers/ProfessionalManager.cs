@@ -58,11 +58,11 @@ namespace JaldeBex.Domain.Managers
                 {
                     ProfessionalID = "TestId",
                     ProfessionalNumber = "4",
-                    ProfessionalType = "HVAC",
+                    ProfessionalType = "HVAC Tech",
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Kim",
                     LastName = "Vale",
-                    Location = "Los Angelas,CA",
+                    Location = "Los Angeles,CA",
                     Phone = "555-010-0004",
                     Email = "kim.vale@mail.example"
                 },
@@ -82,11 +82,11 @@ namespace JaldeBex.Domain.Managers
                 {
                     ProfessionalID = "TestId",
                     ProfessionalNumber = "6",
-                    ProfessionalType = "Flooring",
+                    ProfessionalType = "Flooring Contractor",
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Max",
                     LastName = "Ford",
-                    Location = "Dallas,TX",
+                    Location = "Dallas,Tx",
                     Phone = "555-010-0006",
                     Email = "max.ford@mail.example"
                 }
@@ -101,8 +101,8 @@ namespace JaldeBex.Domain.Managers
         /// </summary>
         public static ProfessionalDto GetAManualProfessional(ProfessionalDto myProfessional) {
 
-            // This list is separate from the one in GetManualProfessionals. Its type strings
-            // differ: number 4 is "HVAC Tech" here and "HVAC" there.
+            // This list is separate from the one in GetManualProfessionals; its type strings must
+            // stay the same as there and in GetProfessionalByType.
             foreach (ProfessionalDto p in new List<ProfessionalDto>() {
                 new ProfessionalDto()
                 {
@@ -148,7 +148,7 @@ namespace JaldeBex.Domain.Managers
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Kim",
                     LastName = "Vale",
-                    Location = "Los Angelas,CA",
+                    Location = "Los Angeles,CA",
                     Phone = "555-010-0004",
                     Email = "kim.vale@mail.example"
                 },
@@ -172,7 +172,7 @@ namespace JaldeBex.Domain.Managers
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Max",
                     LastName = "Ford",
-                    Location = "Dallas,TX",
+                    Location = "Dallas,Tx",
                     Phone = "555-010-0006",
                     Email = "max.ford@mail.example"
                 }
@@ -206,8 +206,8 @@ namespace JaldeBex.Domain.Managers
         /// </summary>
         public static List<ProfessionalDto> GetProfessionalByType(ProfessionalDto myProfessional) {
 
-            // The type strings here are this list's own. For example "HVAC Contractor" matches
-            // number 4, but "HVAC" finds nothing.
+            // The type strings here are the same as in the other two lists. For example "HVAC Tech"
+            // matches number 4, but "HVAC" finds nothing.
             List<ProfessionalDto> newPList =
                 new List<ProfessionalDto>() 
             {
@@ -251,11 +251,11 @@ namespace JaldeBex.Domain.Managers
                 {
                     ProfessionalID = "TestId",
                     ProfessionalNumber = "4",
-                    ProfessionalType = "HVAC Contractor",
+                    ProfessionalType = "HVAC Tech",
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Kim",
                     LastName = "Vale",
-                    Location = "Los Angelas,CA",
+                    Location = "Los Angeles,CA",
                     Phone = "555-010-0004",
                     Email = "kim.vale@mail.example"
                 },
@@ -279,7 +279,7 @@ namespace JaldeBex.Domain.Managers
                     ImagePath = "../HomeImages/avatar.gif",
                     FirstName = "Max",
                     LastName = "Ford",
-                    Location = "Dallas,TX",
+                    Location = "Dallas,Tx",
                     Phone = "555-010-0006",
                     Email = "max.ford@mail.example"
                 }
