@@ -38,6 +38,7 @@ namespace JaldeBex.Tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.Equal("/ProfilePhoto/PhotoSubmission/TestId?accountNumber=" + account, Site.Location(response));
             Assert.Equal("Housing", Site.Value("memberProfile", "accountNumber", account, "memberFocus"));
+            Assert.Equal(HttpStatusCode.OK, Site.Get("/Membership/EditMemberProfile?accountNumber=" + account).StatusCode);
 
             Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/Membership/MemberProfile?accountNumber=" + account,
                 "ScreenName", new string('a', 300), "MemberFocus", "Housing")));

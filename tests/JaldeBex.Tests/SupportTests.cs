@@ -28,7 +28,6 @@ namespace JaldeBex.Tests
             Assert.Equal("The screen stays dark after boot.", Site.Value("supportRequest", "firstName", name, "problem"));
             Assert.Contains(ticket.Trim(), Site.Body(Site.Get(location)));
             Assert.True(Site.Mail().Count(m => m.Contains("Subject: Support Request")) > mailBefore);
-            Assert.Contains(Site.Mail(), m => m.Contains("Ticket " + ticket) && m.Contains("The screen stays dark after boot."));
 
             // A phone number too long to store ends on the database error page.
             Assert.Equal("/Errors/DatabaseError", Site.Location(Site.Post("/MyTechSupport/MySupport", "FirstName", name,

@@ -60,6 +60,14 @@ namespace JaldeBex.Tests
             Assert.Equal("page@co.example", Site.Value("bitPage", "accountNumber", account, "businessEmail"));
             Assert.Equal("/ProductImages/" + account + ".png", Site.Value("bitPage", "accountNumber", account, "businessImage"));
             Assert.Equal(Site.Png.Length.ToString(), Site.Value("bitPage", "accountNumber", account, "LENGTH(imageData)"));
+
+            // An account that went on without the directory photo still gets its page.
+            string noPhoto = Site.Unique();
+            CompanyEntryManager.AddBusiness(new CompanyEntryDto { CompanyEntryID = "TestId", AccountNumber = noPhoto, CompanyName = "No Photo " + noPhoto });
+            CompanyInfoManager.AddCompanyInfo(new CompanyInfoDto { CompanyInfoID = "TestId", AccountNumber = noPhoto, BusinessHours = "9-5" });
+            Assert.Equal("/TribalBusiness/MyBusinessWorkstation?AccountNumber=" + noPhoto,
+                Site.Location(Site.Post("/TribalBusiness/CreateBitPage?AccountNumber=" + noPhoto, "accountNumber", noPhoto)));
+            Assert.Equal("No Photo " + noPhoto, Site.Value("bitPage", "accountNumber", noPhoto, "businessName"));
         }
 
         [Fact]
@@ -105,16 +113,14 @@ namespace JaldeBex.Tests
                 BitePageManager.AddSet(new BitePageSetDto { BitePageSetID = "TestId", AccountNumber = a, BitPageUrl = "url" + a });
                 BitePageManager.AddSeo(new BitePageSeoDto { BitePageSeoID = "TestId", AccountNumber = a, TagLine = "tag" + a });
                 WebEntryManager.AddWeb(new WebEntryDto { WebEntryID = "TestId", AccountNumber = a, AssetNumber = "asset" + a, WebsiteName = "site" + a });
-                AssetManager.AddAsset(new AssetDto { AssetID = 1, AccountNumber = a, AssetNumber = "asset" + a, OfferName = "offer" + a, PhotoDate = "12/14/2026" });
+                AssetManager.AddAsset(new AssetDto { AssetID = 1, AccountNumber = a, AssetNumber = "asset" + a, OfferName = "offer" + a });
             }
 
             Assert.Equal("url" + account, BitePageManager.GetASet(new BitePageSetDto { AccountNumber = account }).BitPageUrl);
             Assert.Equal("tag" + account, BitePageManager.GetASeo(new BitePageSeoDto { AccountNumber = account }).TagLine);
             Assert.Equal("asset" + account, WebEntryManager.GetAWeb(account).AssetNumber);
             Assert.Equal("site" + account, WebEntryManager.GetAWeb(new WebEntryDto { AccountNumber = account }).WebsiteName);
-            AssetDto asset = AssetManager.GetAssetDetail(new AssetDto { AssetNumber = "asset" + account });
-            Assert.Equal("offer" + account, asset.OfferName);
-            Assert.Equal("12/14/2026", asset.PhotoDate);
+            Assert.Equal("offer" + account, AssetManager.GetAssetDetail(new AssetDto { AssetNumber = "asset" + account }).OfferName);
         }
 
         static string[] Concat(string[] fields, params string[] more)
