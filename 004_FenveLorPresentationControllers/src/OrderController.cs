@@ -391,7 +391,18 @@ namespace FenveLor.Presentation.Controllers
                 oDto.CardType = myCard.CardType;
                 
             }
-            PaymentManager.AddPayment(new PaymentDto { PaymentID = oDto.CardID, CardAddress = oDto.CardAddress, CardLocation = oDto.CardLocation, CardZip = oDto.CardZip, NameOnCard = oDto.NameOnCard, CardNumber = oDto.CardNumber, Csc = oDto.Csc, ExpirationOnCard = oDto.ExpirationOnCard, CardType = oDto.CardType });
+            PaymentManager.AddPayment(new PaymentDto
+            {
+                PaymentID = oDto.CardID,
+                CardAddress = oDto.CardAddress,
+                CardLocation = oDto.CardLocation,
+                CardZip = oDto.CardZip,
+                NameOnCard = oDto.NameOnCard,
+                CardNumber = oDto.CardNumber,
+                Csc = oDto.Csc,
+                ExpirationOnCard = oDto.ExpirationOnCard,
+                CardType = oDto.CardType
+            });
             try
             {
                 return RedirectToRoute(new { controller = "Order", action = "Shipping", id = oDto.CardID });
