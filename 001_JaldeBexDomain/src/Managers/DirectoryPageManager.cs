@@ -67,7 +67,7 @@ namespace JaldeBex.Domain.Managers
         /// returns a partial copy with a composed MapAddress, or null. The list is rebuilt on every
         /// call, so nothing persists between calls.
         /// </summary>
-        public static JaldeBex.DTO.DirectoryPageDto GetAManualBusiness(JaldeBex.DTO.DirectoryPageDto asset)
+        public static DirectoryPageDto GetAManualBusiness(DirectoryPageDto asset)
         {
             // Built inside the method, so each call sees exactly the listings added below and no
             // shared state.
@@ -185,8 +185,7 @@ namespace JaldeBex.Domain.Managers
                 // "{0}" passes the joined string through unchanged. A null part adds nothing but
                 // leaves its separating space, so a listing without a Zip would end in a trailing
                 // space. The MapAddress held on the source listing is never read here.
-                var MapAddress = string.Format("{0}", directoryPageDto.Address + " " + directoryPageDto.Location + " " + directoryPageDto.Zip);
-                directoryPageDto.MapAddress = MapAddress;
+                directoryPageDto.MapAddress = string.Format("{0}", directoryPageDto.Address + " " + directoryPageDto.Location + " " + directoryPageDto.Zip);
                 return directoryPageDto;
             }
 
@@ -201,7 +200,7 @@ namespace JaldeBex.Domain.Managers
         /// 11 is typed "Cell Phones" here but "Retailer" in GetManualStates. Editing one copy of
         /// the data does not change the others.
         /// </summary>
-        public static JaldeBex.DTO.DirectoryPageDto GetAManualBusinessByLocation(JaldeBex.DTO.DirectoryPageDto asset)
+        public static DirectoryPageDto GetAManualBusinessByLocation(DirectoryPageDto asset)
         {
             List<DirectoryPageDto> directoryPageDtos = new List<DirectoryPageDto>();
             directoryPageDtos.Add(
@@ -630,7 +629,7 @@ namespace JaldeBex.Domain.Managers
         /// returns on its first pass. For "Georgia" that is asset 1 alone, and for "Florida" it is
         /// asset 11.
         /// </summary>
-        public static JaldeBex.DTO.DirectoryPageDto GetManualStates(JaldeBex.DTO.DirectoryPageDto asset)
+        public static DirectoryPageDto GetManualStates(DirectoryPageDto asset)
         {
             // Compares each listing's State with the Location property of the argument, not with
             // its State property, so the caller must put the state name in Location. Matching is
@@ -1013,7 +1012,7 @@ namespace JaldeBex.Domain.Managers
         /// Returns copies of every listing whose Products equals the argument's Products, in list
         /// order. The result is an empty list, never null, when nothing matches.
         /// </summary>
-        public static List<DirectoryPageDto> GetProductsByVendor(JaldeBex.DTO.DirectoryPageDto asset)
+        public static List<DirectoryPageDto> GetProductsByVendor(DirectoryPageDto asset)
         {
             // ToList runs the Products filter once, right here, so the loop below walks an already
             // filtered list. Matching is exact and case-sensitive: only "Cell Phones" matches the
