@@ -19,8 +19,7 @@ namespace JaldeBex.Domain.Managers
         /// </summary>
         public static CampaignDto GetACamp(string acctNumb)
         {
-            CampaignDto myCamp = CampaignRepository.GetACamp(acctNumb);
-            return myCamp;
+            return CampaignRepository.GetACamp(acctNumb);
         }
     }
 }
