@@ -3938,7 +3938,7 @@ namespace JaldeBex.Domain.Managers
             // empty list. ToList runs the filter at once, so a null asset throws
             // NullReferenceException here, before the copy loop. No ordering is applied, and
             // results keep list order.
-            var sorted = new List<BitPageDto>()
+            var matches = new List<BitPageDto>()
              {
                  new BitPageDto()
                  {
@@ -3986,12 +3986,12 @@ namespace JaldeBex.Domain.Managers
             // Each record is copied rather than returned directly, so the caller receives objects
             // it can change without touching the source list. That source list is rebuilt on every
             // call anyway.
-            var created = new List<BitPageDto>();
+            var productsByVendor = new List<BitPageDto>();
 
             // Runs once per matching record. With the current data that is zero times or once, but
             // the loop and list stay correct if more records with the same Products are added
             // above.
-            foreach (var bitPageDto in sorted)
+            foreach (var bitPageDto in matches)
             {
 
                 // The copy takes only the business-facing fields listed below. ClientNumber,
@@ -4020,14 +4020,14 @@ namespace JaldeBex.Domain.Managers
                 bit.AboutUs = bitPageDto.AboutUs;
                 bit.Products = bitPageDto.Products;
 
-                created.Add(bit);
+                productsByVendor.Add(bit);
             }
 
 
 
             // The count of returned items equals the number of source records that matched, one
             // copy each, with no duplicates removed.
-            return created;
+            return productsByVendor;
         }
 
         /// <summary>

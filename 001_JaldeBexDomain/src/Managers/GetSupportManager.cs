@@ -7,9 +7,9 @@ namespace JaldeBex.Domain.Managers
        /// <summary>
        /// Despite the name, this submits the request and returns nothing.
        /// </summary>
-       public static void GetSupport(SupportDto asset)
+       public static void GetSupport(SupportDto newSupport)
         {
-            GetSupportRepository.GetSupport(asset);
+            GetSupportRepository.GetSupport(newSupport);
         }
     }
 }

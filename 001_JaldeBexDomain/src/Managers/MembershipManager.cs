@@ -17,7 +17,7 @@ namespace JaldeBex.Domain.Managers
         /// </summary>
         public static List<MembershipDto> GetMemberships()
         {
-            List < MembershipDto > products= new List<MembershipDto>()
+            List < MembershipDto > memberships= new List<MembershipDto>()
             {
                 new MembershipDto()
                 {
@@ -30,7 +30,7 @@ namespace JaldeBex.Domain.Managers
                    MemberType="Induvidual"
                 }
             };
-            return products;
+            return memberships;
 
         }
         public static void AddMembership(MembershipDto newMembership)

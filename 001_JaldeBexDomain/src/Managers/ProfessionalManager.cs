@@ -16,7 +16,7 @@ namespace JaldeBex.Domain.Managers
         /// "6") is the only distinct key.
         /// </summary>
         public static List<ProfessionalDto> GetManualProfessionals() {
-            List<ProfessionalDto> products = new List<ProfessionalDto>()
+            List<ProfessionalDto> professionals = new List<ProfessionalDto>()
             {
                 new ProfessionalDto()
                 {
@@ -91,7 +91,7 @@ namespace JaldeBex.Domain.Managers
                     Email = "max.ford@mail.example"
                 }
             };
-            return products;
+            return professionals;
         }
 
         /// <summary>

@@ -15,10 +15,7 @@ namespace JaldeBex.Domain.Managers
         {
             PurchaseRepository.AddPurchase(newPurchase);
         }
-        /// <summary>
-        /// The parameter is a PurchaseDto, despite its name.
-        /// </summary>
-        public static PurchaseDto GetAPurchase(PurchaseDto newBusinessAccount)
+        public static PurchaseDto GetAPurchase(PurchaseDto newPurchase)
         {
             return null;
         }
