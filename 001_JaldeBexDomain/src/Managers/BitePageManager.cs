@@ -3131,8 +3131,8 @@ namespace JaldeBex.Domain.Managers
         /// <summary>
         /// Looks up one business by state name and returns a partial copy of the first record, in
         /// list order, whose State equals asset.Location. Only one record comes back even when a
-        /// state has several; for example "Illinois" has 12 records (8 to 15 and 18... no, 8 to 15
-        /// only), and the result is always record 8, Heritage Roots Market, because it comes first.
+        /// state has several; for example "Illinois" has 8 records (8 to 15), and the result is
+        /// always record 8, Heritage Roots Market, because it comes first.
         /// To list every business in a state, filter the result of the parameterless
         /// GetManualStates instead. Returns null when no State matches.
         /// </summary>
