@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Linq;
 
 namespace JaldeBex.DTO
 {
@@ -45,7 +44,7 @@ namespace JaldeBex.DTO
         {
             get
             {
-                return SplashAreaManager.GetAreas().ToList();
+                return SplashAreaManager.GetAreas();
             }
         }
     }
