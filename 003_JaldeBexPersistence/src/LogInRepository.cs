@@ -195,12 +195,12 @@ namespace JaldeBex.Persistence
             return null;  // return something so that code won't break
         }
 
-        public static LogInDto GetbyAccountNumber(JaldeBex.DTO.LogInDto myAcct)
+        public static LogInDto GetbyAccountNumber(LogInDto myAcct)
         {
             return null;
         }
 
-        public static LogInDto GetExistingAccount(JaldeBex.DTO.LogInDto myAcct, string accountNumber)
+        public static LogInDto GetExistingAccount(LogInDto myAcct, string accountNumber)
         {
             return null;
         }

@@ -7,7 +7,7 @@ namespace JaldeBex.Persistence
 {
     public class OrderRepository
     {
-        public static void PlaceOrder(JaldeBex.DTO.OrderDto order)
+        public static void PlaceOrder(OrderDto order)
         {
             string orderID = order.OrderID;
             string orderNumber = order.OrderNumber;
@@ -58,7 +58,7 @@ namespace JaldeBex.Persistence
 
 
         // LOCATE (ALL)     RETRIEVE
-        public static List<OrderDto> GetOrders(JaldeBex.DTO.OrderDto orders)
+        public static List<OrderDto> GetOrders(OrderDto orders)
         {
 
             string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;

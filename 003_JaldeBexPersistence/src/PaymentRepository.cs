@@ -7,7 +7,7 @@ namespace JaldeBex.Persistence
 {
     public class PaymentRepository
     {
-        public static void AddPayment(JaldeBex.DTO.PaymentDto pay)
+        public static void AddPayment(PaymentDto pay)
         {
 
             string paymentID = pay.PaymentID;
@@ -61,13 +61,13 @@ namespace JaldeBex.Persistence
 
 
 
-        public static PaymentDto GetAPayment(JaldeBex.DTO.PaymentDto myPay)
+        public static PaymentDto GetAPayment(PaymentDto myPay)
         {
             return null;
         }
 
 
-        public static PaymentDto GetPaymentDetail(JaldeBex.DTO.PaymentDto myDetail)
+        public static PaymentDto GetPaymentDetail(PaymentDto myDetail)
         {
             return null;
         }

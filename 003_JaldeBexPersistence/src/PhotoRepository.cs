@@ -9,7 +9,7 @@ namespace JaldeBex.Persistence
 {
     public class PhotoRepository
     {
-        public static void AddPhotoSubmission(JaldeBex.DTO.PhotoDto whatPhoto)
+        public static void AddPhotoSubmission(PhotoDto whatPhoto)
         {
             string photoID = whatPhoto.PhotoID;
             string requisitionNumber = whatPhoto.RequisitionNumber;
@@ -76,7 +76,7 @@ namespace JaldeBex.Persistence
 
 
         // LOCATE (ONE ENTITY)
-        public static PhotoDto GetAPhotoSubmission(JaldeBex.DTO.PhotoDto anotherPhotoSubmission)
+        public static PhotoDto GetAPhotoSubmission(PhotoDto anotherPhotoSubmission)
         {
 
             string connectionString =  System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
@@ -245,19 +245,19 @@ namespace JaldeBex.Persistence
         }
 
 
-        public static PhotoDto GetAProfilePhoto(JaldeBex.DTO.PhotoDto anotherPhotoSubmission)
+        public static PhotoDto GetAProfilePhoto(PhotoDto anotherPhotoSubmission)
         {
             return null;
         }
 
 
-        public static PhotoDto GetADetailProfilePhoto(JaldeBex.DTO.PhotoDto anotherPhotoSubmission)
+        public static PhotoDto GetADetailProfilePhoto(PhotoDto anotherPhotoSubmission)
         {
             return null;
         }
 
 
-        public static PhotoDto GetASitePhoto(JaldeBex.DTO.PhotoDto anotherPhotoSubmission)
+        public static PhotoDto GetASitePhoto(PhotoDto anotherPhotoSubmission)
         {
             return null;
         }

@@ -7,7 +7,7 @@ namespace JaldeBex.Persistence
     public class PromotionRepository
     {
 
-        public static void AddPromotion(JaldeBex.DTO.PromotionDto myPromo)
+        public static void AddPromotion(PromotionDto myPromo)
         {
 
         }

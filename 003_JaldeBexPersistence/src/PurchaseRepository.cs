@@ -6,7 +6,7 @@ namespace JaldeBex.Persistence
 {
     public class PurchaseRepository
     {
-        public static void AddPurchase(JaldeBex.DTO.PurchaseDto newPurchase)
+        public static void AddPurchase(PurchaseDto newPurchase)
         {
             string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["JaldeBex"].ConnectionString;
 

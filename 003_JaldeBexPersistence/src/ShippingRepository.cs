@@ -7,7 +7,7 @@ namespace JaldeBex.Persistence
 {
     public class ShippingRepository
     {
-        public static void AddShipping(JaldeBex.DTO.ShippingDto ship)
+        public static void AddShipping(ShippingDto ship)
         {
 
             string shipName = ship.ShipName;
@@ -64,13 +64,13 @@ namespace JaldeBex.Persistence
         }
 
        
-        public static ShippingDto GetAShipping(JaldeBex.DTO.ShippingDto myShip)
+        public static ShippingDto GetAShipping(ShippingDto myShip)
         {
             return null;
         }
 
 
-        public static ShippingDto GetShippingDetail(JaldeBex.DTO.ShippingDto myDetail)
+        public static ShippingDto GetShippingDetail(ShippingDto myDetail)
         {
             return null;
         }
