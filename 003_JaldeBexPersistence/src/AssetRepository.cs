@@ -18,7 +18,7 @@ namespace JaldeBex.Persistence
         public static void AddAsset(AssetDto newAsset){
 
            int id = newAsset.AssetID;
-           string officeNumb = newAsset.AccountNumber;
+           string accNumb = newAsset.AccountNumber;
            string aNumb = newAsset.AssetNumber;
            string seed = newAsset.Seed;
            string oType = newAsset.OfferType;
@@ -99,7 +99,7 @@ namespace JaldeBex.Persistence
                 // Each name here must match a placeholder in the VALUES list exactly, or MySQL
                 // reports a missing parameter.
                 cmd.Parameters.AddWithValue("@AssetId", id);
-                cmd.Parameters.AddWithValue("@AccountNumber", officeNumb);
+                cmd.Parameters.AddWithValue("@AccountNumber", accNumb);
                 cmd.Parameters.AddWithValue("@AssetNumber", aNumb);
                 cmd.Parameters.AddWithValue("@Seed", seed);
                 cmd.Parameters.AddWithValue("@OfferType", oType);
@@ -168,7 +168,7 @@ namespace JaldeBex.Persistence
                 {
                     //Reconstituting results into useful variables.
                     int id = (int)rdr["AssetId"];
-                    string officeNum = rdr["AccountNumber"].ToString();
+                    string accNumb = rdr["AccountNumber"].ToString();
                     string assnum = rdr["AssetNumber"].ToString();
                     if (assnum != myAset.AssetNumber)
                         continue;
@@ -195,7 +195,7 @@ namespace JaldeBex.Persistence
                     return new AssetDto
                     {
                         AssetID = id,
-                        AccountNumber = officeNum,
+                        AccountNumber = accNumb,
                         AssetNumber = assnum,
                         Seed = seed,
                         OfferType = otype,
@@ -255,7 +255,7 @@ namespace JaldeBex.Persistence
                 {
                     //Reconstituting results into useful variables.
                     int id = (int)rdr["AssetId"];
-                    string officeNum = rdr["AccountNumber"].ToString();
+                    string accNumb = rdr["AccountNumber"].ToString();
                     string assnum = rdr["AssetNumber"].ToString();
                     if (assnum != myDetail.AssetNumber)
                         continue;
@@ -280,7 +280,7 @@ namespace JaldeBex.Persistence
                     return new AssetDto
                     {
                         AssetID = id,
-                        AccountNumber = officeNum,
+                        AccountNumber = accNumb,
                         AssetNumber = assnum,
                         Seed = seed,
                         OfferType = otype,

@@ -446,9 +446,9 @@ namespace JaldeBex.Persistence
         }      
             
         /// <summary>
-        /// The first bitPage row of sup's account number, or null when that account has none.
+        /// The first bitPage row of myBit's account number, or null when that account has none.
         /// </summary>
-        public static BitPageDto GetABit(BitPageDto sup){
+        public static BitPageDto GetABit(BitPageDto myBit){
 
 
             
@@ -467,7 +467,7 @@ namespace JaldeBex.Persistence
                     //Reconstituting results into useful variables.
                     string bitId = rdr["BitPageId"].ToString();
                     string accNumb = rdr["AccountNumber"].ToString();
-                    if (accNumb != sup.AccountNumber)
+                    if (accNumb != myBit.AccountNumber)
                         continue;
                     string reqNumb = rdr["RequisitionNumber"].ToString();
                     // A NULL ImageData column gives null image bytes.
