@@ -91,7 +91,7 @@ namespace JaldeBex.Persistence
                                     @PhotoDate,
                                     @FullImagePath,
                                     @FullThumbPath)"
-                }; ;
+                };
 
 
 

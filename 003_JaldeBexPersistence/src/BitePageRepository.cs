@@ -260,7 +260,7 @@ namespace JaldeBex.Persistence
                                     @Keyword1,
                                     @Keyword2,
                                     @Keyword3)"
-                }; ;
+                };
 
 
 
