@@ -25,7 +25,7 @@ namespace FenveLor.Presentation.Controllers
             items.Add(new SelectListItem { Text = "Medium(240x30)", Value = "Medium(240x30)" });
             items.Add(new SelectListItem { Text = "Small(240x30)", Value = "Small(240x30)" });
             items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.BannerType = items;
+            ViewBag.BannerType = items;
 
             List<SelectListItem> items2 = new List<SelectListItem>();
             items2.Add(new SelectListItem { Text = "Basic", Value = "Basic" });
@@ -33,7 +33,7 @@ namespace FenveLor.Presentation.Controllers
             items2.Add(new SelectListItem { Text = "Aggressive", Value = "Aggressive" });
             items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
             items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Frequency = items2;
+            ViewBag.Frequency = items2;
             return View();
         }
 
@@ -47,7 +47,7 @@ namespace FenveLor.Presentation.Controllers
             election2.BannerType = election.BannerType;
             election2.Frequency = election.Frequency;
             BannerManager.AddBanner(election2);
-            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = election2.AccountNumber });
+            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = election2.AccountNumber });
         }
 
         [HttpGet]
@@ -57,7 +57,7 @@ namespace FenveLor.Presentation.Controllers
             PhotoDto model = new PhotoDto();
             model.PhotoID = dto.LogInID;
             model.AccountNumber = dto.AccountNumber;
-            model.Seed = this.createASeed();
+            model.Seed = createASeed();
             model.AssetNumber = model.AccountNumber;
             model.RequisitionNumber = dto.RequisitionNumber;
             model.SubmissionType = PhotoSubmissionType.Banner.ToString();
@@ -70,7 +70,7 @@ namespace FenveLor.Presentation.Controllers
             LogInDto dto = LogInManager.GetMyAccount(accountNumber);
             if (myFile == null)
             {
-                base.ViewBag.Message = "Please choose an image file";
+                ViewBag.Message = "Please choose an image file";
                 return View(banner);
             }
             string fileName = Path.GetFileName(myFile.FileName);
@@ -112,8 +112,8 @@ namespace FenveLor.Presentation.Controllers
                 PhotoDto photoSub = dto2;
                 PhotoManager.AddPhotoSubmission(photoSub);
             }
-            base.TempData["Message"] = "Thank-You for your submission";
-            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = banner.AccountNumber });
+            TempData["Message"] = "Thank-You for your submission";
+            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = banner.AccountNumber });
         }
 
         [HttpGet]
@@ -130,21 +130,21 @@ namespace FenveLor.Presentation.Controllers
             items.Add(new SelectListItem { Text = "Mass", Value = "Mass" });
             items.Add(new SelectListItem { Text = "Social Media", Value = "Social Media" });
             items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.MarketingType = items;
+            ViewBag.MarketingType = items;
             List<SelectListItem> items2 = new List<SelectListItem>();
             items2.Add(new SelectListItem { Text = "Basic(Free)", Value = "Basic(Free)" });
             items2.Add(new SelectListItem { Text = "Premium($19.99 monthly)", Value = "Premium($19.99 monthly)" });
             items2.Add(new SelectListItem { Text = "BitePage Ad($39.99 monthly)", Value = "BitePage Ad($39.99 monthly)" });
             items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
             items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.CampaignType = items2;
+            ViewBag.CampaignType = items2;
             List<SelectListItem> items3 = new List<SelectListItem>();
             items3.Add(new SelectListItem { Text = "18-30", Value = "18-30" });
             items3.Add(new SelectListItem { Text = "Middle-Age", Value = "Middle-Age" });
             items3.Add(new SelectListItem { Text = "Seniors", Value = "Seniors" });
             items3.Add(new SelectListItem { Text = "Other", Value = "Other" });
             items3.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.TargetCustomer = items3;
+            ViewBag.TargetCustomer = items3;
             List<SelectListItem> items4 = new List<SelectListItem>();
             items4.Add(new SelectListItem { Text = "Dallas,Tx", Value = "Dallas,Tx" });
             items4.Add(new SelectListItem { Text = "Los Angeles,CA", Value = "Los Angeles,CA" });
@@ -162,14 +162,14 @@ namespace FenveLor.Presentation.Controllers
             items4.Add(new SelectListItem { Text = "Oklahoma City,Ok", Value = "Oklahoma City,Ok" });
             items4.Add(new SelectListItem { Text = "Other", Value = "Other" });
             items4.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.TargetLocation = items4;
+            ViewBag.TargetLocation = items4;
             List<SelectListItem> items5 = new List<SelectListItem>();
             items5.Add(new SelectListItem { Text = "Mon-Fri", Value = "Mon-Fri" });
             items5.Add(new SelectListItem { Text = "Mon-Sun", Value = "Mon-Sun" });
             items5.Add(new SelectListItem { Text = "Fri-Sun", Value = "Fri-Sun" });
             items5.Add(new SelectListItem { Text = "Sat-Sun", Value = "Sat-Sun" });
             items5.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.CampaignSchedule = items5;
+            ViewBag.CampaignSchedule = items5;
             CampaignDto model = new CampaignDto();
             model.CompanyName = "Send In";
             model.CampaignTotal = 0.0;
@@ -195,7 +195,7 @@ namespace FenveLor.Presentation.Controllers
             dto.CampaignTotal = camp.CampaignTotal;
             CampaignDto campaign = dto;
             CampaignManager.AddCampaign(campaign);
-            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = campaign.AccountNumber });
+            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = campaign.AccountNumber });
         }
 
         [HttpGet]
@@ -207,7 +207,7 @@ namespace FenveLor.Presentation.Controllers
             items.Add(new SelectListItem { Text = "EastCoast", Value = "EastCoast" });
             items.Add(new SelectListItem { Text = "WestCoast", Value = "WestCoast" });
             items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Market = items;
+            ViewBag.Market = items;
 
             List<SelectListItem> items2 = new List<SelectListItem>();
             items2.Add(new SelectListItem { Text = "Soucing", Value = "Soucing" });
@@ -216,7 +216,7 @@ namespace FenveLor.Presentation.Controllers
             items2.Add(new SelectListItem { Text = "Contracting", Value = "Contracting" });
             items2.Add(new SelectListItem { Text = "Payment", Value = "Payment" });
             items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            base.ViewBag.Placement = items2;
+            ViewBag.Placement = items2;
             AdvertiseDto model = new AdvertiseDto();
             model.EstimatedTotal = 0.0;
             model.Tax = 0.0;
@@ -242,7 +242,7 @@ namespace FenveLor.Presentation.Controllers
             dto.ButtonValue = advertisement.ButtonValue;
             AdvertiseDto advertis = dto;
             AdvertiseManager.AddAdvertise(advertis);
-            return base.RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = advertis.AccountNumber });
+            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = advertis.AccountNumber });
         }
 
         public ActionResult MarketingStation()
