@@ -89,27 +89,24 @@ namespace FenveLor.Presentation.Controllers
                 // A new name per upload keeps one account's banner from replacing another's.
                 newFileName = Guid.NewGuid().ToString("N") + Path.GetExtension(photo.FileName);
                 fileRelativePath = "/ProductImages/" + newFileName;
-                photo.Resize(0xe1, 100);
+                photo.Resize(225, 100);
                 photo.Save("~\\" + fileRelativePath, null, true);
-                string path = fileRelativePath;
                 thumbRelativePath = "/ProductImages/Thumbs/" + newFileName;
                 photo.Resize(60, 60);
                 photo.Save("~\\" + thumbRelativePath, null, true);
-                string fullThumbPath = thumbRelativePath;
-                PhotoDto dto2 = new PhotoDto();
-                dto2.PhotoID = dto.LogInID;
-                dto2.AccountNumber = banner.AccountNumber;
-                dto2.Seed = "123";
-                dto2.AssetNumber = banner.AccountNumber;
-                dto2.RequisitionNumber = dto.RequisitionNumber;
-                dto2.PhotoDate = DateTime.Now.AddMinutes(1.0);
-                dto2.FullImagePath = path;
-                dto2.FullThumbPath = fullThumbPath;
-                dto2.SubmissionType = PhotoSubmissionType.Banner.ToString();
-                dto2.ImageData = imageData;
-                dto2.ImageSize = contentLength;
-                dto2.ImageStory = "Any Story";
-                PhotoDto photoSub = dto2;
+                PhotoDto photoSub = new PhotoDto();
+                photoSub.PhotoID = dto.LogInID;
+                photoSub.AccountNumber = banner.AccountNumber;
+                photoSub.Seed = "123";
+                photoSub.AssetNumber = banner.AccountNumber;
+                photoSub.RequisitionNumber = dto.RequisitionNumber;
+                photoSub.PhotoDate = DateTime.Now.AddMinutes(1);
+                photoSub.FullImagePath = fileRelativePath;
+                photoSub.FullThumbPath = thumbRelativePath;
+                photoSub.SubmissionType = PhotoSubmissionType.Banner.ToString();
+                photoSub.ImageData = imageData;
+                photoSub.ImageSize = contentLength;
+                photoSub.ImageStory = "Any Story";
                 PhotoManager.AddPhotoSubmission(photoSub);
             }
             TempData["Message"] = "Thank-You for your submission";
@@ -179,21 +176,20 @@ namespace FenveLor.Presentation.Controllers
         [HttpPost]
         public ActionResult Campaign(FormCollection collection, CampaignDto camp, string accountNumber)
         {
-            CampaignDto dto = new CampaignDto();
-            dto.CampaignID = camp.CampaignID;
-            dto.AssetNumber = camp.AssetNumber;
-            dto.AccountNumber = camp.AccountNumber;
-            dto.RequisitionNumber = camp.RequisitionNumber;
-            dto.CompanyName = camp.CompanyName;
-            dto.MarketingType = camp.MarketingType;
-            dto.CampaignType = camp.CampaignType;
-            dto.BusinessMarket = camp.BusinessMarket;
-            dto.ConsumerMarket = camp.ConsumerMarket;
-            dto.TargetCustomer = camp.TargetCustomer;
-            dto.TargetLocation = camp.TargetLocation;
-            dto.CampaignSchedule = camp.CampaignSchedule;
-            dto.CampaignTotal = camp.CampaignTotal;
-            CampaignDto campaign = dto;
+            CampaignDto campaign = new CampaignDto();
+            campaign.CampaignID = camp.CampaignID;
+            campaign.AssetNumber = camp.AssetNumber;
+            campaign.AccountNumber = camp.AccountNumber;
+            campaign.RequisitionNumber = camp.RequisitionNumber;
+            campaign.CompanyName = camp.CompanyName;
+            campaign.MarketingType = camp.MarketingType;
+            campaign.CampaignType = camp.CampaignType;
+            campaign.BusinessMarket = camp.BusinessMarket;
+            campaign.ConsumerMarket = camp.ConsumerMarket;
+            campaign.TargetCustomer = camp.TargetCustomer;
+            campaign.TargetLocation = camp.TargetLocation;
+            campaign.CampaignSchedule = camp.CampaignSchedule;
+            campaign.CampaignTotal = camp.CampaignTotal;
             CampaignManager.AddCampaign(campaign);
             return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = campaign.AccountNumber });
         }
@@ -228,19 +224,18 @@ namespace FenveLor.Presentation.Controllers
         [HttpPost]
         public ActionResult Advertise(FormCollection collection, AdvertiseDto advertisement, string accountNumber)
         {
-            AdvertiseDto dto = new AdvertiseDto();
-            dto.AdvertiseID = advertisement.AdvertiseID;
-            dto.AssetNumber = advertisement.AssetNumber;
-            dto.AccountNumber = advertisement.AccountNumber;
-            dto.RequisitionNumber = advertisement.RequisitionNumber;
-            dto.OfferName = advertisement.OfferName;
-            dto.Market = advertisement.Market;
-            dto.Placement = advertisement.Placement;
-            dto.EstimatedTotal = advertisement.EstimatedTotal;
-            dto.Tax = advertisement.Tax;
-            dto.PricePerService = advertisement.PricePerService;
-            dto.ButtonValue = advertisement.ButtonValue;
-            AdvertiseDto advertis = dto;
+            AdvertiseDto advertis = new AdvertiseDto();
+            advertis.AdvertiseID = advertisement.AdvertiseID;
+            advertis.AssetNumber = advertisement.AssetNumber;
+            advertis.AccountNumber = advertisement.AccountNumber;
+            advertis.RequisitionNumber = advertisement.RequisitionNumber;
+            advertis.OfferName = advertisement.OfferName;
+            advertis.Market = advertisement.Market;
+            advertis.Placement = advertisement.Placement;
+            advertis.EstimatedTotal = advertisement.EstimatedTotal;
+            advertis.Tax = advertisement.Tax;
+            advertis.PricePerService = advertisement.PricePerService;
+            advertis.ButtonValue = advertisement.ButtonValue;
             AdvertiseManager.AddAdvertise(advertis);
             return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = advertis.AccountNumber });
         }
@@ -255,8 +250,7 @@ namespace FenveLor.Presentation.Controllers
             Random random = new Random();
             random.Next(59864343, 87395235);
             int num = random.Next();
-            int num2 = int.Parse(num.ToString());
-            return string.Format("{0: 00000000}", num2);
+            return string.Format("{0: 00000000}", num);
         }
     }
 }
