@@ -20,46 +20,46 @@ namespace FenveLor.Presentation.Controllers
         [HttpGet]
         public ActionResult BannerElection(string accountNumber)
         {
-            List<SelectListItem> items = new List<SelectListItem>();
-            items.Add(new SelectListItem { Text = "Fullsize(240x30)", Value = "Fullsize(240x30)" });
-            items.Add(new SelectListItem { Text = "Medium(240x30)", Value = "Medium(240x30)" });
-            items.Add(new SelectListItem { Text = "Small(240x30)", Value = "Small(240x30)" });
-            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.BannerType = items;
+            List<SelectListItem> bannerTypes = new List<SelectListItem>();
+            bannerTypes.Add(new SelectListItem { Text = "Fullsize(240x30)", Value = "Fullsize(240x30)" });
+            bannerTypes.Add(new SelectListItem { Text = "Medium(240x30)", Value = "Medium(240x30)" });
+            bannerTypes.Add(new SelectListItem { Text = "Small(240x30)", Value = "Small(240x30)" });
+            bannerTypes.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.BannerType = bannerTypes;
 
-            List<SelectListItem> items2 = new List<SelectListItem>();
-            items2.Add(new SelectListItem { Text = "Basic", Value = "Basic" });
-            items2.Add(new SelectListItem { Text = "Moderate", Value = "Moderate" });
-            items2.Add(new SelectListItem { Text = "Aggressive", Value = "Aggressive" });
-            items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
-            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.Frequency = items2;
+            List<SelectListItem> frequencies = new List<SelectListItem>();
+            frequencies.Add(new SelectListItem { Text = "Basic", Value = "Basic" });
+            frequencies.Add(new SelectListItem { Text = "Moderate", Value = "Moderate" });
+            frequencies.Add(new SelectListItem { Text = "Aggressive", Value = "Aggressive" });
+            frequencies.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            frequencies.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.Frequency = frequencies;
             return View();
         }
 
         [HttpPost]
         public ActionResult BannerElection(FormCollection collection, BannerElectionDto election, string accountNumber)
         {
-            BannerElectionDto election2 = new BannerElectionDto();
-            election2.BannerElectionID = election.BannerElectionID;
-            election2.AccountNumber = election.AccountNumber;
-            election2.RequisitionNumber = election.RequisitionNumber;
-            election2.BannerType = election.BannerType;
-            election2.Frequency = election.Frequency;
-            BannerManager.AddBanner(election2);
-            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = election2.AccountNumber });
+            BannerElectionDto newElection = new BannerElectionDto();
+            newElection.BannerElectionID = election.BannerElectionID;
+            newElection.AccountNumber = election.AccountNumber;
+            newElection.RequisitionNumber = election.RequisitionNumber;
+            newElection.BannerType = election.BannerType;
+            newElection.Frequency = election.Frequency;
+            BannerManager.AddBanner(newElection);
+            return RedirectToRoute(new { controller = "Open", action = "Open", accountNumber = newElection.AccountNumber });
         }
 
         [HttpGet]
         public ActionResult BannerSubmission(string accountNumber)
         {
-            LogInDto dto = LogInManager.GetMyAccount(accountNumber);
+            LogInDto account = LogInManager.GetMyAccount(accountNumber);
             PhotoDto model = new PhotoDto();
-            model.PhotoID = dto.LogInID;
-            model.AccountNumber = dto.AccountNumber;
+            model.PhotoID = account.LogInID;
+            model.AccountNumber = account.AccountNumber;
             model.Seed = createASeed();
             model.AssetNumber = model.AccountNumber;
-            model.RequisitionNumber = dto.RequisitionNumber;
+            model.RequisitionNumber = account.RequisitionNumber;
             model.SubmissionType = PhotoSubmissionType.Banner.ToString();
             return View(model);
         }
@@ -67,7 +67,7 @@ namespace FenveLor.Presentation.Controllers
         [HttpPost]
         public ActionResult BannerSubmission(HttpPostedFileBase myFile, PhotoDto banner, string accountNumber)
         {
-            LogInDto dto = LogInManager.GetMyAccount(accountNumber);
+            LogInDto account = LogInManager.GetMyAccount(accountNumber);
             if (myFile == null)
             {
                 ViewBag.Message = "Please choose an image file";
@@ -95,11 +95,11 @@ namespace FenveLor.Presentation.Controllers
                 photo.Resize(60, 60);
                 photo.Save("~\\" + thumbRelativePath, null, true);
                 PhotoDto photoSub = new PhotoDto();
-                photoSub.PhotoID = dto.LogInID;
+                photoSub.PhotoID = account.LogInID;
                 photoSub.AccountNumber = banner.AccountNumber;
                 photoSub.Seed = "123";
                 photoSub.AssetNumber = banner.AccountNumber;
-                photoSub.RequisitionNumber = dto.RequisitionNumber;
+                photoSub.RequisitionNumber = account.RequisitionNumber;
                 photoSub.PhotoDate = DateTime.Now.AddMinutes(1);
                 photoSub.FullImagePath = fileRelativePath;
                 photoSub.FullThumbPath = thumbRelativePath;
@@ -116,57 +116,57 @@ namespace FenveLor.Presentation.Controllers
         [HttpGet]
         public ActionResult Campaign(string accountNumber)
         {
-            List<SelectListItem> items = new List<SelectListItem>();
-            items.Add(new SelectListItem { Text = "Affiliate", Value = "Affiliate" });
-            items.Add(new SelectListItem { Text = "B2B", Value = "B2B" });
-            items.Add(new SelectListItem { Text = "Cross-Media", Value = "Cross-Media" });
-            items.Add(new SelectListItem { Text = "Digital", Value = "Digital" });
-            items.Add(new SelectListItem { Text = "Direct", Value = "Direct" });
-            items.Add(new SelectListItem { Text = "Email", Value = "Email" });
-            items.Add(new SelectListItem { Text = "FaceBook", Value = "FaceBook" });
-            items.Add(new SelectListItem { Text = "Mass", Value = "Mass" });
-            items.Add(new SelectListItem { Text = "Social Media", Value = "Social Media" });
-            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.MarketingType = items;
-            List<SelectListItem> items2 = new List<SelectListItem>();
-            items2.Add(new SelectListItem { Text = "Basic(Free)", Value = "Basic(Free)" });
-            items2.Add(new SelectListItem { Text = "Premium($19.99 monthly)", Value = "Premium($19.99 monthly)" });
-            items2.Add(new SelectListItem { Text = "BitePage Ad($39.99 monthly)", Value = "BitePage Ad($39.99 monthly)" });
-            items2.Add(new SelectListItem { Text = "Other", Value = "Other" });
-            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.CampaignType = items2;
-            List<SelectListItem> items3 = new List<SelectListItem>();
-            items3.Add(new SelectListItem { Text = "18-30", Value = "18-30" });
-            items3.Add(new SelectListItem { Text = "Middle-Age", Value = "Middle-Age" });
-            items3.Add(new SelectListItem { Text = "Seniors", Value = "Seniors" });
-            items3.Add(new SelectListItem { Text = "Other", Value = "Other" });
-            items3.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.TargetCustomer = items3;
-            List<SelectListItem> items4 = new List<SelectListItem>();
-            items4.Add(new SelectListItem { Text = "Dallas,Tx", Value = "Dallas,Tx" });
-            items4.Add(new SelectListItem { Text = "Los Angeles,CA", Value = "Los Angeles,CA" });
-            items4.Add(new SelectListItem { Text = "Washington,D.C", Value = "Washington,D.C" });
-            items4.Add(new SelectListItem { Text = "Miami,FL", Value = "Miami,FL" });
-            items4.Add(new SelectListItem { Text = "Fort Lauderdale,FL", Value = "Fort Lauderdale,FL" });
-            items4.Add(new SelectListItem { Text = "Atlanta,GA", Value = "Atlanta,GA" });
-            items4.Add(new SelectListItem { Text = "Chicago,IL", Value = "Chicago,IL" });
-            items4.Add(new SelectListItem { Text = "Baltimore,MD", Value = "Baltimore,MD" });
-            items4.Add(new SelectListItem { Text = "Detroit,MI", Value = "Detroit,MI" });
-            items4.Add(new SelectListItem { Text = "St Louis,MO", Value = "St Louis,MO" });
-            items4.Add(new SelectListItem { Text = "New York,NY", Value = "New York,NY" });
-            items4.Add(new SelectListItem { Text = "Philadelphia,PA", Value = "Philadelphia,PA" });
-            items4.Add(new SelectListItem { Text = "Houston,TX", Value = "Houston,TX" });
-            items4.Add(new SelectListItem { Text = "Oklahoma City,Ok", Value = "Oklahoma City,Ok" });
-            items4.Add(new SelectListItem { Text = "Other", Value = "Other" });
-            items4.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.TargetLocation = items4;
-            List<SelectListItem> items5 = new List<SelectListItem>();
-            items5.Add(new SelectListItem { Text = "Mon-Fri", Value = "Mon-Fri" });
-            items5.Add(new SelectListItem { Text = "Mon-Sun", Value = "Mon-Sun" });
-            items5.Add(new SelectListItem { Text = "Fri-Sun", Value = "Fri-Sun" });
-            items5.Add(new SelectListItem { Text = "Sat-Sun", Value = "Sat-Sun" });
-            items5.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.CampaignSchedule = items5;
+            List<SelectListItem> marketingTypes = new List<SelectListItem>();
+            marketingTypes.Add(new SelectListItem { Text = "Affiliate", Value = "Affiliate" });
+            marketingTypes.Add(new SelectListItem { Text = "B2B", Value = "B2B" });
+            marketingTypes.Add(new SelectListItem { Text = "Cross-Media", Value = "Cross-Media" });
+            marketingTypes.Add(new SelectListItem { Text = "Digital", Value = "Digital" });
+            marketingTypes.Add(new SelectListItem { Text = "Direct", Value = "Direct" });
+            marketingTypes.Add(new SelectListItem { Text = "Email", Value = "Email" });
+            marketingTypes.Add(new SelectListItem { Text = "FaceBook", Value = "FaceBook" });
+            marketingTypes.Add(new SelectListItem { Text = "Mass", Value = "Mass" });
+            marketingTypes.Add(new SelectListItem { Text = "Social Media", Value = "Social Media" });
+            marketingTypes.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.MarketingType = marketingTypes;
+            List<SelectListItem> campaignTypes = new List<SelectListItem>();
+            campaignTypes.Add(new SelectListItem { Text = "Basic(Free)", Value = "Basic(Free)" });
+            campaignTypes.Add(new SelectListItem { Text = "Premium($19.99 monthly)", Value = "Premium($19.99 monthly)" });
+            campaignTypes.Add(new SelectListItem { Text = "BitePage Ad($39.99 monthly)", Value = "BitePage Ad($39.99 monthly)" });
+            campaignTypes.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            campaignTypes.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.CampaignType = campaignTypes;
+            List<SelectListItem> targetCustomers = new List<SelectListItem>();
+            targetCustomers.Add(new SelectListItem { Text = "18-30", Value = "18-30" });
+            targetCustomers.Add(new SelectListItem { Text = "Middle-Age", Value = "Middle-Age" });
+            targetCustomers.Add(new SelectListItem { Text = "Seniors", Value = "Seniors" });
+            targetCustomers.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            targetCustomers.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.TargetCustomer = targetCustomers;
+            List<SelectListItem> targetLocations = new List<SelectListItem>();
+            targetLocations.Add(new SelectListItem { Text = "Dallas,Tx", Value = "Dallas,Tx" });
+            targetLocations.Add(new SelectListItem { Text = "Los Angeles,CA", Value = "Los Angeles,CA" });
+            targetLocations.Add(new SelectListItem { Text = "Washington,D.C", Value = "Washington,D.C" });
+            targetLocations.Add(new SelectListItem { Text = "Miami,FL", Value = "Miami,FL" });
+            targetLocations.Add(new SelectListItem { Text = "Fort Lauderdale,FL", Value = "Fort Lauderdale,FL" });
+            targetLocations.Add(new SelectListItem { Text = "Atlanta,GA", Value = "Atlanta,GA" });
+            targetLocations.Add(new SelectListItem { Text = "Chicago,IL", Value = "Chicago,IL" });
+            targetLocations.Add(new SelectListItem { Text = "Baltimore,MD", Value = "Baltimore,MD" });
+            targetLocations.Add(new SelectListItem { Text = "Detroit,MI", Value = "Detroit,MI" });
+            targetLocations.Add(new SelectListItem { Text = "St Louis,MO", Value = "St Louis,MO" });
+            targetLocations.Add(new SelectListItem { Text = "New York,NY", Value = "New York,NY" });
+            targetLocations.Add(new SelectListItem { Text = "Philadelphia,PA", Value = "Philadelphia,PA" });
+            targetLocations.Add(new SelectListItem { Text = "Houston,TX", Value = "Houston,TX" });
+            targetLocations.Add(new SelectListItem { Text = "Oklahoma City,Ok", Value = "Oklahoma City,Ok" });
+            targetLocations.Add(new SelectListItem { Text = "Other", Value = "Other" });
+            targetLocations.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.TargetLocation = targetLocations;
+            List<SelectListItem> campaignSchedules = new List<SelectListItem>();
+            campaignSchedules.Add(new SelectListItem { Text = "Mon-Fri", Value = "Mon-Fri" });
+            campaignSchedules.Add(new SelectListItem { Text = "Mon-Sun", Value = "Mon-Sun" });
+            campaignSchedules.Add(new SelectListItem { Text = "Fri-Sun", Value = "Fri-Sun" });
+            campaignSchedules.Add(new SelectListItem { Text = "Sat-Sun", Value = "Sat-Sun" });
+            campaignSchedules.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.CampaignSchedule = campaignSchedules;
             CampaignDto model = new CampaignDto();
             model.CompanyName = "Send In";
             model.CampaignTotal = 0.0;
@@ -197,22 +197,22 @@ namespace FenveLor.Presentation.Controllers
         [HttpGet]
         public ActionResult Advertise(string accountNumber)
         {
-            List<SelectListItem> items = new List<SelectListItem>();
-            items.Add(new SelectListItem { Text = "Midwest", Value = "Midwest" });
-            items.Add(new SelectListItem { Text = "South", Value = "South" });
-            items.Add(new SelectListItem { Text = "EastCoast", Value = "EastCoast" });
-            items.Add(new SelectListItem { Text = "WestCoast", Value = "WestCoast" });
-            items.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.Market = items;
+            List<SelectListItem> markets = new List<SelectListItem>();
+            markets.Add(new SelectListItem { Text = "Midwest", Value = "Midwest" });
+            markets.Add(new SelectListItem { Text = "South", Value = "South" });
+            markets.Add(new SelectListItem { Text = "EastCoast", Value = "EastCoast" });
+            markets.Add(new SelectListItem { Text = "WestCoast", Value = "WestCoast" });
+            markets.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.Market = markets;
 
-            List<SelectListItem> items2 = new List<SelectListItem>();
-            items2.Add(new SelectListItem { Text = "Soucing", Value = "Soucing" });
-            items2.Add(new SelectListItem { Text = "Directory", Value = "Directory" });
-            items2.Add(new SelectListItem { Text = "Procurement", Value = "Procurement" });
-            items2.Add(new SelectListItem { Text = "Contracting", Value = "Contracting" });
-            items2.Add(new SelectListItem { Text = "Payment", Value = "Payment" });
-            items2.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
-            ViewBag.Placement = items2;
+            List<SelectListItem> placements = new List<SelectListItem>();
+            placements.Add(new SelectListItem { Text = "Soucing", Value = "Soucing" });
+            placements.Add(new SelectListItem { Text = "Directory", Value = "Directory" });
+            placements.Add(new SelectListItem { Text = "Procurement", Value = "Procurement" });
+            placements.Add(new SelectListItem { Text = "Contracting", Value = "Contracting" });
+            placements.Add(new SelectListItem { Text = "Payment", Value = "Payment" });
+            placements.Add(new SelectListItem { Text = "Make a selection", Value = "Make a selection", Selected = true });
+            ViewBag.Placement = placements;
             AdvertiseDto model = new AdvertiseDto();
             model.EstimatedTotal = 0.0;
             model.Tax = 0.0;
