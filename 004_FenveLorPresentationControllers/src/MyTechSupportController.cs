@@ -154,7 +154,7 @@ namespace FenveLor.Presentation.Controllers
             string returnThisNumber = String.Format("{0: 00000000}", randomNumberIs);
             return returnThisNumber;
         }
-        string myRocket = "YOUR_PASSWORD";
+        string smtpPassword = "YOUR_PASSWORD";
 
 
     }

@@ -11,7 +11,7 @@ namespace FenveLor.Presentation.Controllers
 {
     public class OrderController : Controller
     {
-        string myRocket = "YOUR_SMTP_PASSWORD";
+        string smtpPassword = "YOUR_SMTP_PASSWORD";
 
         // GET: /Order/
         public ActionResult Index()
@@ -202,7 +202,7 @@ namespace FenveLor.Presentation.Controllers
                 WebMail.SmtpPort = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
                 WebMail.EnableSsl = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"]);
                 WebMail.UserName = ourAddress;
-                WebMail.Password = myRocket;
+                WebMail.Password = smtpPassword;
                 WebMail.From = client;
 
                 // The subject and body variables are crossed: BodyMessage is sent as the subject
