@@ -150,8 +150,7 @@ namespace FenveLor.Presentation.Controllers
         {
             var ticket = new Random();
             int holdingNumber = ticket.Next(59864343, 87395235);
-            int randomNumberIs = int.Parse(holdingNumber.ToString());
-            string returnThisNumber = String.Format("{0: 00000000}", randomNumberIs);
+            string returnThisNumber = String.Format("{0: 00000000}", holdingNumber);
             return returnThisNumber;
         }
         string smtpPassword = "YOUR_PASSWORD";

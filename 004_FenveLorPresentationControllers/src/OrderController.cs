@@ -256,13 +256,11 @@ namespace FenveLor.Presentation.Controllers
             rnd.Next(59864343, 87395235);
 
             int a = rnd.Next();
-            // Round-tripping through a string yields the same int, so x always equals a.
-            int x = int.Parse(a.ToString());
 
             // The space inside "{0: 00000000}" is part of the format, so the result starts with a
             // space, e.g. 123 becomes " 00000123"; a value of rnd.Next() with nine or ten digits,
             // e.g. 1234567890, prints in full, so the string is not a fixed width.
-            string ran = String.Format("{0: 00000000}", x);
+            string ran = String.Format("{0: 00000000}", a);
             return ran;
         }
 
