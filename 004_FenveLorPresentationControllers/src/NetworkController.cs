@@ -21,7 +21,7 @@ namespace FenveLor.Presentation.Controllers
         {
 
 
-            var ty = new List<SelectListItem>
+            var networkTypes = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "Retailer", Value = "Retailer"},
@@ -32,9 +32,9 @@ namespace FenveLor.Presentation.Controllers
                 new SelectListItem {Text="Make a selection", Value = "Make a selection", Selected = true}
             };
 
-            ViewBag.NetworkType = ty;
+            ViewBag.NetworkType = networkTypes;
 
-            var ct = new List<SelectListItem>
+            var countries = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "U.S", Value = "U.S"},
@@ -44,9 +44,9 @@ namespace FenveLor.Presentation.Controllers
                 new SelectListItem {Text="Make a selection", Value = "Make a selection", Selected = true}
             };
 
-            ViewBag.Country = ct;
+            ViewBag.Country = countries;
 
-            var good = new List<SelectListItem>
+            var productsOrServices = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "Cosmetics", Value = "Cosmetics"},
@@ -58,9 +58,9 @@ namespace FenveLor.Presentation.Controllers
                 new SelectListItem {Text="Make a selection", Value = "Make a selection", Selected = true}
             };
 
-            ViewBag.ProductorServices = good;
+            ViewBag.ProductorServices = productsOrServices;
 
-            var we = new List<SelectListItem>
+            var locations = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "Milwaukee,WI", Value = "Milwaukee,WI"},
@@ -120,9 +120,9 @@ namespace FenveLor.Presentation.Controllers
             };
 
 
-            ViewBag.Location = we;
+            ViewBag.Location = locations;
             // leadtime infromation
-            var lrr = new List<SelectListItem>
+            var leadTimes = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "1 month", Value = "1 month"},
@@ -131,12 +131,12 @@ namespace FenveLor.Presentation.Controllers
                 new SelectListItem {Text="Make a selection", Value = "Make a selection", Selected = true}
             };
 
-            ViewBag.LeadTime = lrr;
+            ViewBag.LeadTime = leadTimes;
 
 
 
 
-            var transmp = new List<SelectListItem>
+            var transportModes = new List<SelectListItem>
             {
 
                 new SelectListItem {Text= "Air", Value = "Air"},
@@ -146,7 +146,7 @@ namespace FenveLor.Presentation.Controllers
                 new SelectListItem {Text="Make a selection", Value = "Make a selection", Selected = true}
             };
 
-            ViewBag.ModeOfTransport = transmp;
+            ViewBag.ModeOfTransport = transportModes;
 
             return View();
         }
