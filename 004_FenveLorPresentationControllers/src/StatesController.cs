@@ -44,15 +44,15 @@ namespace FenveLor.Presentation.Controllers
             
 
             BitPageDto searchResult = BitePageManager.GetAManualBusiness(params_);
-            BitPageDto usset = new BitPageDto();
-            usset.AssetNumber = searchResult.AssetNumber;
-            usset.ClientNumber = searchResult.ClientNumber;
-            usset.BusinessName = searchResult.BusinessName;
-            usset.BusinessPhone = searchResult.BusinessPhone;
-            usset.Address = searchResult.Address;
-            usset.Location = searchResult.Location;
-            usset.WebAddress = searchResult.WebAddress;
-            return View(usset);
+            BitPageDto businessDetail = new BitPageDto();
+            businessDetail.AssetNumber = searchResult.AssetNumber;
+            businessDetail.ClientNumber = searchResult.ClientNumber;
+            businessDetail.BusinessName = searchResult.BusinessName;
+            businessDetail.BusinessPhone = searchResult.BusinessPhone;
+            businessDetail.Address = searchResult.Address;
+            businessDetail.Location = searchResult.Location;
+            businessDetail.WebAddress = searchResult.WebAddress;
+            return View(businessDetail);
         }
 
         [HttpPost]

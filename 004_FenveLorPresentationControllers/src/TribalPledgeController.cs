@@ -52,15 +52,15 @@ namespace FenveLor.Presentation.Controllers
                 AccountNumber = accountNumber
             };
 
-            var memberLick = MembershipManager.GetAMembership(member);
-            if (memberLick.AccountNumber == null)
+            var membership = MembershipManager.GetAMembership(member);
+            if (membership.AccountNumber == null)
             {
                 var fixLogon = "";
                 fixLogon = Check.Invalid.ToString();
-                return memberLick;
+                return membership;
             }
 
-            return memberLick;
+            return membership;
         }
     }
 }
