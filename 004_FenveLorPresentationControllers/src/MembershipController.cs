@@ -77,9 +77,9 @@ namespace FenveLor.Presentation.Controllers
             membershipSignUP.Zip = mem.Zip;
             membershipSignUP.Email = mem.Email;
             membershipSignUP.Location = mem.Location;
-            membershipSignUP.CreationDate = System.DateTime.Now;
-            membershipSignUP.MembershipStartDate = System.DateTime.Now;
-            membershipSignUP.MembershipEndDate = System.DateTime.Now.AddMonths(3);
+            membershipSignUP.CreationDate = DateTime.Now;
+            membershipSignUP.MembershipStartDate = DateTime.Now;
+            membershipSignUP.MembershipEndDate = DateTime.Now.AddMonths(3);
 
             try
             {
@@ -141,7 +141,7 @@ namespace FenveLor.Presentation.Controllers
             insertProfile.AccountNumber = accountNumber;
             insertProfile.ScreenName = prof.ScreenName;
             insertProfile.MemberFocus = prof.MemberFocus;
-            insertProfile.CreationDate = System.DateTime.Now;
+            insertProfile.CreationDate = DateTime.Now;
 
 
             try
