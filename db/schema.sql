@@ -1,4 +1,4 @@
--- Tables that the repositories in 003_JaldeBexPersistence read and write, named as their SQL
+-- Tables that the repositories in JaldeBex.Persistence read and write, named as their SQL
 -- spells them. Loaded by run.sh on every start; safe to run again.
 -- Id columns take fixed or posted values, so they carry no unique key.
 
