@@ -6,7 +6,7 @@
 set -euo pipefail
 ROOT="$(cd "$(dirname "$0")" && pwd)"
 RUN="$ROOT/.run"
-SITE="$ROOT/004_FenveLorPresentationControllers"
+SITE="$ROOT/FenveLor.Presentation"
 export JALDEBEX_MAIL="$RUN/mail"
 PIDS=()
 

@@ -44,11 +44,11 @@ namespace JaldeBex.Tests
         {
             for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                string site = Path.Combine(dir.FullName, "004_FenveLorPresentationControllers");
+                string site = Path.Combine(dir.FullName, "FenveLor.Presentation");
                 if (Directory.Exists(site))
                     return site;
             }
-            throw new DirectoryNotFoundException("004_FenveLorPresentationControllers");
+            throw new DirectoryNotFoundException("FenveLor.Presentation");
         }
 
         [Fact]
